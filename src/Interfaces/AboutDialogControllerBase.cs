@@ -1,0 +1,7 @@
+using GeneratedClasses;
+using SnagitCommonDotNet.About;
+
+public class ManagedAboutDialogControllerBase : SnagitCommonDotNet.About.IAboutDialogController
+{
+    unsafe protected GeneratedClasses.IAboutDialogController* m_pIAboutDialogController = null;
+}

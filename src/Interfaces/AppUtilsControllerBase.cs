@@ -1,0 +1,7 @@
+using GeneratedClasses;
+using SnagitCommonDotNet.Utilities;
+
+public class ManagedAppUtilsControllerBase : SnagitCommonDotNet.Utilities.IAppUtilsController
+{
+    unsafe protected GeneratedClasses.IAppUtilsController* m_pIAppUtilsController = null;
+}

@@ -1,0 +1,7 @@
+using GeneratedClasses;
+using SnagitCommonDotNet.Outputs;
+
+public class ManagedBuiltInOutputHandlerBase : SnagitCommonDotNet.Outputs.IBuiltInOutputHandler
+{
+    unsafe protected GeneratedClasses.IBuiltInOutputHandler* m_pIBuiltInOutputHandler = null;
+}

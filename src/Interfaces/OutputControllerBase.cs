@@ -1,0 +1,7 @@
+using GeneratedClasses;
+using SnagitCommonDotNet.Outputs;
+
+public class ManagedOutputControllerBase : SnagitCommonDotNet.Outputs.IOutputController
+{
+    unsafe protected GeneratedClasses.IOutputController* m_pIOutputController = null;
+}

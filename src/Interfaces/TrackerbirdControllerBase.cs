@@ -1,0 +1,7 @@
+using GeneratedClasses;
+using SnagitCommonDotNet.Trackerbird;
+
+public class ManagedTrackerbirdControllerBase : SnagitCommonDotNet.Trackerbird.ITrackerbirdController
+{
+    unsafe protected GeneratedClasses.ITrackerbirdController* m_pITrackerbirdController = null;
+}

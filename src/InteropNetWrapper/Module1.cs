@@ -1,0 +1,1097 @@
+using System.Runtime.InteropServices;
+using Library.UI;
+using SnagitCommonDotNet.EffectVms;
+using SnagitCommonDotNet.Utilities;
+
+internal partial class Module1
+{
+	internal unsafe static EffectSettingsSpotlightMagnify ToManagedSpotlightMagnifySettings(global::GeneratedClasses.CEffectSettingsSpotlightMagnify* source)
+	{
+		if (source == null)
+		{
+			return null;
+		}
+		return pft(source, new EffectSettingsSpotlightMagnify());
+	}
+
+	internal unsafe static global::GeneratedClasses.CEffectSettingsTrim* ToNativeTrimSettings(EffectSettingsTrim source)
+	{
+		if ((object)source == null)
+		{
+			return null;
+		}
+		global::GeneratedClasses.CEffectSettingsTrim* memory = (global::GeneratedClasses.CEffectSettingsTrim*)@new(48u);
+		bool constructed = false;
+		global::GeneratedClasses.CEffectSettingsTrim* native;
+		try
+		{
+			if (memory != null)
+			{
+				native = mbe(memory);
+				constructed = true;
+			}
+			else
+			{
+				native = null;
+				constructed = true;
+			}
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete(memory, 48u);
+			}
+		}
+		return pfr(source, native);
+	}
+
+	internal unsafe static EffectSettingsTrim ToManagedTrimSettings(global::GeneratedClasses.CEffectSettingsTrim* source)
+	{
+		if (source == null)
+		{
+			return null;
+		}
+		return pft(source, new EffectSettingsTrim());
+	}
+
+	internal unsafe static global::GeneratedClasses.CEffectSettingsWatermark* ToNativeWatermarkSettings(EffectSettingsWatermark source)
+	{
+		if ((object)source == null)
+		{
+			return null;
+		}
+		global::GeneratedClasses.CEffectSettingsWatermark* memory = (global::GeneratedClasses.CEffectSettingsWatermark*)@new(96u);
+		bool constructed = false;
+		global::GeneratedClasses.CEffectSettingsWatermark* native;
+		try
+		{
+			if (memory != null)
+			{
+				native = mbi(memory);
+				constructed = true;
+			}
+			else
+			{
+				native = null;
+				constructed = true;
+			}
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete(memory, 96u);
+			}
+		}
+		return pfr(source, native);
+	}
+
+	internal unsafe static EffectSettingsWatermark ToManagedWatermarkSettings(global::GeneratedClasses.CEffectSettingsWatermark* source)
+	{
+		if (source == null)
+		{
+			return null;
+		}
+		return pft(source, new EffectSettingsWatermark());
+	}
+
+	internal unsafe static global::GeneratedClasses.CSendIPCNotifyParameters* ToNativeIpcNotifyParameters(SendIPCNotifyParameters source)
+	{
+		if ((object)source == null)
+		{
+			return null;
+		}
+		global::GeneratedClasses.CSendIPCNotifyParameters* memory = (global::GeneratedClasses.CSendIPCNotifyParameters*)@new(16u);
+		bool constructed = false;
+		global::GeneratedClasses.CSendIPCNotifyParameters* native;
+		try
+		{
+			if (memory != null)
+			{
+				native = mbm(memory);
+				constructed = true;
+			}
+			else
+			{
+				native = null;
+				constructed = true;
+			}
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete(memory, 16u);
+			}
+		}
+		return pfr(source, native);
+	}
+
+	internal unsafe static SendIPCNotifyParameters ToManagedIpcNotifyParameters(global::GeneratedClasses.CSendIPCNotifyParameters* source)
+	{
+		if (source == null)
+		{
+			return null;
+		}
+		return pft(source, new SendIPCNotifyParameters());
+	}
+
+	internal unsafe static global::GeneratedClasses.CLibraryItemInterop* ToNativeLibraryItem(LibraryItemInterop source)
+	{
+		if ((object)source == null)
+		{
+			return null;
+		}
+		global::GeneratedClasses.CLibraryItemInterop* memory = (global::GeneratedClasses.CLibraryItemInterop*)@new(64u);
+		bool constructed = false;
+		global::GeneratedClasses.CLibraryItemInterop* native;
+		try
+		{
+			if (memory != null)
+			{
+				native = mbu(memory);
+				constructed = true;
+			}
+			else
+			{
+				native = null;
+				constructed = true;
+			}
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete(memory, 64u);
+			}
+		}
+		return pfr(source, native);
+	}
+
+	internal unsafe static LibraryItemInterop ToManagedLibraryItem(global::GeneratedClasses.CLibraryItemInterop* source)
+	{
+		if (source == null)
+		{
+			return null;
+		}
+		return new LibraryItemInterop();
+	}
+
+	internal unsafe static LibraryItemInterop FillManagedLibraryItem(global::GeneratedClasses.CLibraryItemInterop* source, LibraryItemInterop dest)
+	{
+		return dest;
+	}
+
+	internal unsafe static global::GeneratedClasses.CEffectColorReplacement* DerefEffectColorReplacement(std.GiHolder* holder)
+	{
+		return (global::GeneratedClasses.CEffectColorReplacement*)(*(long*)holder);
+	}
+
+	internal unsafe static global::GeneratedClasses.CStepCaptureItem* DerefStepCaptureItem(std.GjHolder* holder)
+	{
+		return (global::GeneratedClasses.CStepCaptureItem*)(*(long*)holder);
+	}
+
+	internal unsafe static global::GeneratedClasses.CEffectSettingsShadow* DerefEffectSettingsShadow(std.fg* holder)
+	{
+		return (global::GeneratedClasses.CEffectSettingsShadow*)(*(long*)holder);
+	}
+
+	internal unsafe static global::GeneratedClasses.CEffectSettingsBorder* DerefEffectSettingsBorder(std.fh* holder)
+	{
+		return (global::GeneratedClasses.CEffectSettingsBorder*)(*(long*)holder);
+	}
+
+	internal unsafe static global::GeneratedEnums.Direction* GetDirectionAtIndex(std.ez* vector, ulong _Pos)
+	{
+		return (global::GeneratedEnums.Direction*)((long)(_Pos * 4) + *(long*)vector);
+	}
+
+	internal unsafe static std.FoBlock* GetItemAtIndex(std.fa* vector, ulong _Pos)
+	{
+		return (std.FoBlock*)((long)(_Pos * 16) + *(long*)vector);
+	}
+
+	internal unsafe static void AssignItemAtIndex(std.fa* vector, std.FoBlock* _Val)
+	{
+		phb(vector, _Val);
+	}
+
+	internal unsafe static global::GeneratedClasses.CCaptionOptions* DerefCaptionOptions(std.fi* holder)
+	{
+		return (global::GeneratedClasses.CCaptionOptions*)(*(long*)holder);
+	}
+
+	internal unsafe static std.FrBlock* GetElementAtIndex(std.fe* vector, ulong _Pos)
+	{
+		return (std.FrBlock*)((long)(_Pos * 16) + *(long*)vector);
+	}
+
+	internal unsafe static void AssignElementAtIndex(std.fe* vector, std.FrBlock* _Val)
+	{
+		phg(vector, _Val);
+	}
+
+	internal unsafe static std.ex* ReturnSameEx(std.ex* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.ey* ReturnSameEy(std.ey* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static global::GeneratedEnums.Direction* ReturnSameDirection(global::GeneratedEnums.Direction* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.FoBlock* ReturnSameItem(std.FoBlock* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.fb* ReturnSameFb(std.fb* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.fc* ReturnSameFc(std.fc* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.NativeSlotFd* ReturnSameFd(std.NativeSlotFd* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.FrBlock* ReturnSameElement(std.FrBlock* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.afb* BindEffectSettingsShadow(std.afb* holder, global::GeneratedClasses.CEffectSettingsShadow* _Ptr_)
+	{
+		*(long*)holder = (long)_Ptr_;
+		return holder;
+	}
+
+	internal unsafe static std.afd* BindEffectSettingsBorder(std.afd* holder, global::GeneratedClasses.CEffectSettingsBorder* _Ptr_)
+	{
+		*(long*)holder = (long)_Ptr_;
+		return holder;
+	}
+
+	internal unsafe static std.aff* BindEffectColorReplacement(std.aff* holder, global::GeneratedClasses.CEffectColorReplacement* _Ptr_)
+	{
+		*(long*)holder = (long)_Ptr_;
+		return holder;
+	}
+
+	internal unsafe static std.afh* BindCaptionOptions(std.afh* holder, global::GeneratedClasses.CCaptionOptions* _Ptr_)
+	{
+		*(long*)holder = (long)_Ptr_;
+		return holder;
+	}
+
+	internal unsafe static std.afj* BindInteropColor(std.afj* holder, global::GeneratedClasses.CInteropColor* _Ptr_)
+	{
+		*(long*)holder = (long)_Ptr_;
+		return holder;
+	}
+
+	internal unsafe static std.afl* BindDocumentInfo(std.afl* holder, global::GeneratedClasses.CDocumentInfo* _Ptr_)
+	{
+		*(long*)holder = (long)_Ptr_;
+		return holder;
+	}
+
+	internal unsafe static std.afn* BindStepCaptureItem(std.afn* holder, global::GeneratedClasses.CStepCaptureItem* _Ptr_)
+	{
+		*(long*)holder = (long)_Ptr_;
+		return holder;
+	}
+
+	internal unsafe static void ResetFa(std.afa* iterator)
+	{
+	}
+
+	internal unsafe static void ResetFc(std.afc* iterator)
+	{
+	}
+
+	internal unsafe static void ResetFe(std.afe* iterator)
+	{
+	}
+
+	internal unsafe static void ResetFg(std.afg* iterator)
+	{
+	}
+
+	internal unsafe static void ResetFi(std.afi* iterator)
+	{
+	}
+
+	internal unsafe static void ResetFk(std.afk* iterator)
+	{
+	}
+
+	internal unsafe static void ResetFm(std.afm* iterator)
+	{
+	}
+
+	internal unsafe static global::GeneratedEnums.Direction* ReturnSameDirectionAlt(global::GeneratedEnums.Direction* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.FoBlock* ReturnSameItemAlt(std.FoBlock* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.FrBlock* ReturnSameElementAlt(std.FrBlock* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static void CopyDirection2(global::GeneratedEnums.Direction* _Obj, global::GeneratedEnums.Direction* source)
+	{
+		*(int*)_Obj = *(int*)source;
+	}
+
+	internal unsafe static void CopyDirectionAtPointer(std.DirectionAllocator* allocator, global::GeneratedEnums.Direction* _Ptr, global::GeneratedEnums.Direction* source)
+	{
+		*(int*)_Ptr = *(int*)source;
+	}
+
+	internal unsafe static global::GeneratedEnums.Direction* DerefDirectionIterator(global::GeneratedEnums.Direction** _It)
+	{
+		return (global::GeneratedEnums.Direction*)(*(long*)_It);
+	}
+
+	internal unsafe static std.FoBlock* DerefItemIterator(std.FoBlock** _It)
+	{
+		return (std.FoBlock*)(*(long*)_It);
+	}
+
+	internal unsafe static std.FrBlock* DerefElementIterator(std.FrBlock** _It)
+	{
+		return (std.FrBlock*)(*(long*)_It);
+	}
+
+	internal unsafe static void NoOpDirectionRange(std.ez* vector, global::GeneratedEnums.Direction* first, global::GeneratedEnums.Direction* last)
+	{
+	}
+
+	internal unsafe static void NoOpItemRange(std.fa* vector, std.FoBlock* first, std.FoBlock* last)
+	{
+	}
+
+	internal unsafe static void NoOpElementRange(std.fe* vector, std.FrBlock* first, std.FrBlock* last)
+	{
+	}
+
+	internal unsafe static global::GeneratedEnums.Direction* ReturnSameDirectionValue(global::GeneratedEnums.Direction* _Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static global::GeneratedEnums.Direction* AssignDirection(global::GeneratedEnums.Direction* _Location, global::GeneratedEnums.Direction* source)
+	{
+		*(int*)_Location = *(int*)source;
+		return _Location;
+	}
+
+	internal unsafe static std.FoBlock* ReturnSameItemValue(std.FoBlock* _Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static std.FrBlock* ReturnSameElementValue(std.FrBlock* _Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static std.DirectionAllocator* ReturnSameFl(std.DirectionAllocator* V)
+	{
+		return V;
+	}
+
+	internal unsafe static std.FoAllocator* ReturnSameFn(std.FoAllocator* V)
+	{
+		return V;
+	}
+
+	internal unsafe static std.FrAllocator* ReturnSameFq(std.FrAllocator* V)
+	{
+		return V;
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts28.NativeRecord28* BindVideoFromImagesController(global::GeneratedClasses.Layouts28.NativeRecord28* node, std.NativePointerXn* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpVideoFromImagesBinding(global::GeneratedClasses.cm.__l2.VideoFromImagesControllerNode* node, global::GeneratedClasses.IVideoFromImagesController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts27.NativeRecord27* BindTrackerbirdController(global::GeneratedClasses.Layouts27.NativeRecord27* node, std.NativePointerXo* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpTrackerbirdBinding(global::GeneratedClasses.ck.__l2.TrackerbirdControllerNode* node, global::GeneratedClasses.ITrackerbirdController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts21.NativeRecord21* BindRedirect(global::GeneratedClasses.Layouts21.NativeRecord21* node, std.NativePointerXp* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpRedirectBinding(global::GeneratedClasses.bx.__l2.RedirectNode* node, global::GeneratedClasses.IRedirect* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts20.NativeRecord20* BindProgressBarController(global::GeneratedClasses.Layouts20.NativeRecord20* node, std.NativeBlockXq* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpProgressBarBinding(global::GeneratedClasses.bv.__l2.ProgressBarControllerNode* node, global::GeneratedClasses.IProgressBarController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts19.NativeRecord19* BindProgramOutputManagerController(global::GeneratedClasses.Layouts19.NativeRecord19* node, std.NativePointerXr* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpProgramOutputManagerBinding(global::GeneratedClasses.bt.__l2.ProgramOutputManagerControllerNode* node, global::GeneratedClasses.IProgramOutputManagerController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts18.NativeRecord18* BindOutputController(global::GeneratedClasses.Layouts18.NativeRecord18* node, std.NativeOutputController* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpOutputBinding(global::GeneratedClasses.br.__l2.OutputControllerNode* node, global::GeneratedClasses.IOutputController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts14.NativeRecord14* BindImportController(global::GeneratedClasses.Layouts14.NativeRecord14* node, std.NativeImportController* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpImportBinding(global::GeneratedClasses.bj.__l2.ImportControllerNode* node, global::GeneratedClasses.IImportController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts03.NativeRecord03* BindBuiltInOutputHandler(global::GeneratedClasses.Layouts03.NativeRecord03* node, std.NativeBuiltInOutputHandler* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpBuiltInOutputBinding(global::GeneratedClasses.am.__l2.BuiltInOutputHandlerNode* node, global::GeneratedClasses.IBuiltInOutputHandler* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts24.NativeRecord24* BindSignInContextController(global::GeneratedClasses.Layouts24.NativeRecord24* node, std.NativePointerXv* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpSignInContextBinding(global::GeneratedClasses.ce.__l2.SignInContextControllerNode* node, global::GeneratedClasses.ISignInContextController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts22.NativeRecord22* BindRegistrationManager(global::GeneratedClasses.Layouts22.NativeRecord22* node, std.NativePointerXw* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpRegistrationBinding(global::GeneratedClasses.ca.__l2.RegistrationManagerNode* node, global::GeneratedClasses.IRegistrationManager* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts13.NativeRecord13* BindImageController(global::GeneratedClasses.Layouts13.NativeRecord13* node, std.NativePointerXx* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpImageBinding(global::GeneratedClasses.bh.__l2.ImageControllerNode* node, global::GeneratedClasses.IImageController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts17.NativeRecord17* BindLicensingWrapperController(global::GeneratedClasses.Layouts17.NativeRecord17* node, std.NativePointerXy* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpLicensingWrapperBinding(global::GeneratedClasses.bp.__l2.LicensingWrapperControllerNode* node, global::GeneratedClasses.ILicensingWrapperController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts12.NativeRecord12* BindIdentityController(global::GeneratedClasses.Layouts12.NativeRecord12* node, std.NativePointerXz* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpIdentityBinding(global::GeneratedClasses.bf.__l2.IdentityControllerNode* node, global::GeneratedClasses.IIdentityController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts10.NativeRecord10* BindFileTypesController(global::GeneratedClasses.Layouts10.NativeRecord10* node, std.NativePointerYa* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpFileTypesBinding(global::GeneratedClasses.bb.__l2.FileTypesControllerNode* node, global::GeneratedClasses.IFileTypesController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts09.NativeRecord09* BindFeatureSwitchController(global::GeneratedClasses.Layouts09.NativeRecord09* node, std.NativePointerYb* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpFeatureSwitchBinding(global::GeneratedClasses.az.__l2.FeatureSwitchControllerNode* node, global::GeneratedClasses.IFeatureSwitchController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts05.NativeRecord05* BindComputerVision(global::GeneratedClasses.Layouts05.NativeRecord05* node, std.NativePointerYc* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpComputerVisionBinding(global::GeneratedClasses.aq.__l2.ComputerVisionNode* node, global::GeneratedClasses.IComputerVision* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts04.NativeRecord04* BindCaptureRestriction(global::GeneratedClasses.Layouts04.NativeRecord04* node, std.NativePointerYd* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpCaptureRestrictionBinding(global::GeneratedClasses.ao.__l2.CaptureRestrictionNode* node, global::GeneratedClasses.ICaptureRestriction* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts06.NativeRecord06* BindCrashHandlerController(global::GeneratedClasses.Layouts06.NativeRecord06* node, std.NativePointerYe* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpCrashHandlerBinding(global::GeneratedClasses.at.__l2.CrashHandlerControllerNode* node, global::GeneratedClasses.ICrashHandlerController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts07.NativeRecord07* BindCrashInInteropController(global::GeneratedClasses.Layouts07.NativeRecord07* node, std.NativePointerYf* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpCrashInInteropBinding(global::GeneratedClasses.av.__l2.CrashInInteropControllerNode* node, global::GeneratedClasses.ICrashInInteropController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts08.NativeRecord08* BindCrashInNativeController(global::GeneratedClasses.Layouts08.NativeRecord08* node, std.NativePointerYg* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpCrashInNativeBinding(global::GeneratedClasses.ax.__l2.CrashInNativeControllerNode* node, global::GeneratedClasses.ICrashInNativeController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts11.NativeRecord11* BindIpcNotifyController(global::GeneratedClasses.Layouts11.NativeRecord11* node, std.NativePointerYh* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpIpcNotifyBinding(global::GeneratedClasses.bd.__l2.IpcNotifyControllerNode* node, global::GeneratedClasses.IIPCNotifyController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts02.NativeRecord02* BindAppUtilsController(global::GeneratedClasses.Layouts02.NativeRecord02* node, std.NativePointerYi* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpAppUtilsBinding(global::GeneratedClasses.ak.__l2.AppUtilsControllerNode* node, global::GeneratedClasses.IAppUtilsController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts23.NativeRecord23* BindSharedAppConfigController(global::GeneratedClasses.Layouts23.NativeRecord23* node, std.NativePointerYj* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpSharedAppConfigBinding(global::GeneratedClasses.cc.__l2.SharedAppConfigControllerNode* node, global::GeneratedClasses.ISharedAppConfigController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts26.NativeRecord26* BindTimestampCollector(global::GeneratedClasses.Layouts26.NativeRecord26* node, std.NativePointerYk* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpTimestampCollectorBinding(global::GeneratedClasses.ci.__l2.TimestampCollectorNode* node, global::GeneratedClasses.ITimestampCollector* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts25.NativeRecord25* BindSnagitProcessController(global::GeneratedClasses.Layouts25.NativeRecord25* node, std.NativePointerYl* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpSnagitProcessBinding(global::GeneratedClasses.cg.__l2.SnagitProcessControllerNode* node, global::GeneratedClasses.ISnagitProcessController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts01.NativeRecord01* BindAboutDialogController(global::GeneratedClasses.Layouts01.NativeRecord01* node, std.NativePointerYm* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpAboutDialogBinding(global::GeneratedClasses.ai.__l2.AboutDialogControllerNode* node, global::GeneratedClasses.IAboutDialogController* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts16.NativeRecord16* BindLibraryStoreChangeNotifier(global::GeneratedClasses.Layouts16.NativeRecord16* node, std.NativePointerYn* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpLibraryStoreChangeBinding(global::GeneratedClasses.bn.__l2.LibraryStoreChangeNotifierNode* node, global::GeneratedClasses.ILibraryStoreChangeNotifier* controller)
+	{
+	}
+
+	internal unsafe static global::GeneratedClasses.Layouts15.NativeRecord15* BindLibraryManagerListener(global::GeneratedClasses.Layouts15.NativeRecord15* node, std.NativePointerYo* instance)
+	{
+		*(long*)node = (long)instance;
+		return node;
+	}
+
+	internal unsafe static void NoOpLibraryManagerListenerBinding(global::GeneratedClasses.bl.__l2.LibraryManagerListenerNode* node, global::GeneratedClasses.ILibraryManagerListener* controller)
+	{
+	}
+
+	internal unsafe static void ResetAgw(std.agw* handle)
+	{
+		qxt((std.PointerHandle28*)handle);
+	}
+
+	internal unsafe static void ResetAhd(std.ahd* handle)
+	{
+		qxf((std.PointerHandle27*)handle);
+	}
+
+	internal unsafe static void ResetAhm(std.ahm* handle)
+	{
+		qwl((std.PointerHandle26*)handle);
+	}
+
+	internal unsafe static void ResetAhp(std.ahp* handle)
+	{
+		qwj((std.PointerHandle25*)handle);
+	}
+
+	internal unsafe static void ResetAhu(std.ahu* handle)
+	{
+		qwb((std.PointerHandle24*)handle);
+	}
+
+	internal unsafe static void ResetAhz(std.ahz* handle)
+	{
+		qvt((std.PointerHandle23*)handle);
+	}
+
+	internal unsafe static void ResetAie(std.aie* handle)
+	{
+		qvl((std.PointerHandle22*)handle);
+	}
+
+	internal unsafe static void ResetAih(std.aih* handle)
+	{
+		qvj((std.PointerHandle21*)handle);
+	}
+
+	internal unsafe static void ResetAik(std.aik* handle)
+	{
+		qvh((std.PointerHandle20*)handle);
+	}
+
+	internal unsafe static void ResetAix(std.aix* handle)
+	{
+		qub((std.PointerHandle19*)handle);
+	}
+
+	internal unsafe static void ResetAja(std.aja* handle)
+	{
+		qtz((std.PointerHandle18*)handle);
+	}
+
+	internal unsafe static void ResetAjh(std.ajh* handle)
+	{
+		qtl((std.PointerHandle17*)handle);
+	}
+
+	internal unsafe static void ResetAjq(std.ajq* handle)
+	{
+		qsr((std.PointerHandle16*)handle);
+	}
+
+	internal unsafe static void ResetAjv(std.ajv* handle)
+	{
+		qsj((std.PointerHandle15*)handle);
+	}
+
+	internal unsafe static void ResetAka(std.aka* handle)
+	{
+		qsb((std.PointerHandle14*)handle);
+	}
+
+	internal unsafe static void ResetAkd(std.akd* handle)
+	{
+		qrz((std.PointerHandle13*)handle);
+	}
+
+	internal unsafe static void ResetAkk(std.akk* handle)
+	{
+		qrl((std.PointerHandle12*)handle);
+	}
+
+	internal unsafe static void ResetAkn(std.akn* handle)
+	{
+		qrj((std.PointerHandle11*)handle);
+	}
+
+	internal unsafe static void ResetAkq(std.akq* handle)
+	{
+		qrh((std.PointerHandle10*)handle);
+	}
+
+	internal unsafe static void ResetAkt(std.akt* handle)
+	{
+		qrf((std.PointerHandle09*)handle);
+	}
+
+	internal unsafe static void ResetAkw(std.akw* handle)
+	{
+		qrd((std.PointerHandle08*)handle);
+	}
+
+	internal unsafe static void ResetAld(std.ald* handle)
+	{
+		qqp((std.PointerHandle07*)handle);
+	}
+
+	internal unsafe static void ResetAlg(std.alg* handle)
+	{
+		qqn((std.PointerHandle06*)handle);
+	}
+
+	internal unsafe static void ResetAlj(std.alj* handle)
+	{
+		qql((std.PointerHandle05*)handle);
+	}
+
+	internal unsafe static void ResetAlq(std.alq* handle)
+	{
+		qpx((std.PointerHandle04*)handle);
+	}
+
+	internal unsafe static void ResetAlx(std.alx* handle)
+	{
+		qpj((std.PointerHandle03*)handle);
+	}
+
+	internal unsafe static void ResetAme(std.ame* handle)
+	{
+		qov((std.PointerHandle02*)handle);
+	}
+
+	internal unsafe static void ResetAmh(std.amh* handle)
+	{
+		qot((std.PointerHandle01*)handle);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXn(std.NativePointerXn* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.agy* MoveVideoFromImagesWrapper(std.agy* target, std.amk* _Right)
+	{
+		global::GeneratedClasses.CVideoFromImagesInteropWrapper* wrapper = (global::GeneratedClasses.CVideoFromImagesInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.aha* MoveUpdaterWrapper(std.aha* target, std.aml* _Right)
+	{
+		global::GeneratedClasses.CUpdaterInteropWrapper* wrapper = (global::GeneratedClasses.CUpdaterInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXo(std.NativePointerXo* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.ahf* MoveShareHistoryWrapper(std.ahf* target, std.amm* _Right)
+	{
+		global::GeneratedClasses.CShareHistoryInteropWrapper* wrapper = (global::GeneratedClasses.CShareHistoryInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.ahh* MoveAppSettingsProviderWrapper(std.ahh* target, std.amn* _Right)
+	{
+		global::GeneratedClasses.CAppSettingsProviderInteropWrapper* wrapper = (global::GeneratedClasses.CAppSettingsProviderInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.ahj* MoveRegistryConfigWrapper(std.ahj* target, std.amo* _Right)
+	{
+		global::GeneratedClasses.CRegistryConfigWrapper* wrapper = (global::GeneratedClasses.CRegistryConfigWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXp(std.NativePointerXp* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXq(std.NativeBlockXq* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.ahr* MoveProgressBarWrapper(std.ahr* target, std.amp* _Right)
+	{
+		global::GeneratedClasses.CProgressBarWrapper* wrapper = (global::GeneratedClasses.CProgressBarWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXr(std.NativePointerXr* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.ahw* MoveOutputIdProviderWrapper(std.ahw* target, std.amq* _Right)
+	{
+		global::GeneratedClasses.COutputIdProviderWrapper* wrapper = (global::GeneratedClasses.COutputIdProviderWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXs(std.NativeOutputController* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.aib* MoveOutputManagerWrapper(std.aib* target, std.amr* _Right)
+	{
+		global::GeneratedClasses.COutputManagerInteropWrapper* wrapper = (global::GeneratedClasses.COutputManagerInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXt(std.NativeImportController* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXu(std.NativeBuiltInOutputHandler* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXv(std.NativePointerXv* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.aim* MoveSignInContextWrapper(std.aim* target, std.ams* _Right)
+	{
+		global::GeneratedClasses.CSignInContextInteropWrapper* wrapper = (global::GeneratedClasses.CSignInContextInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.aio* MoveProtocolContextWrapper(std.aio* target, std.amt* _Right)
+	{
+		global::GeneratedClasses.CProtocolContextInteropWrapper* wrapper = (global::GeneratedClasses.CProtocolContextInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.aiq* MoveOutputterWrapper(std.aiq* target, std.amu* _Right)
+	{
+		global::GeneratedClasses.COutputterInteropWrapper* wrapper = (global::GeneratedClasses.COutputterInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.ais* MoveSharingStateWrapper(std.ais* target, std.amv* _Right)
+	{
+		global::GeneratedClasses.CSharingStateInteropWrapper* wrapper = (global::GeneratedClasses.CSharingStateInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.aiu* MoveOfflineActivationWrapper(std.aiu* target, std.amw* _Right)
+	{
+		global::GeneratedClasses.COfflineActivationWrapper* wrapper = (global::GeneratedClasses.COfflineActivationWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXw(std.NativePointerXw* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXx(std.NativePointerXx* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.ajc* MoveOcrTextFinderWrapper(std.ajc* target, std.amx* _Right)
+	{
+		global::GeneratedClasses.COcrTextFinderWrapper* wrapper = (global::GeneratedClasses.COcrTextFinderWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.aje* MoveOcrInteropWrapper(std.aje* target, std.amy* _Right)
+	{
+		global::GeneratedClasses.COcrInteropWrapper* wrapper = (global::GeneratedClasses.COcrInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXy(std.NativePointerXy* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.ajj* MoveLicensingWrapper(std.ajj* target, std.amz* _Right)
+	{
+		global::GeneratedClasses.CLicensingInteropWrapper* wrapper = (global::GeneratedClasses.CLicensingInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.ajl* MoveCoachmarkManagerWrapper(std.ajl* target, std.ana* _Right)
+	{
+		global::GeneratedClasses.CCoachmarkManagerInteropWrapper* wrapper = (global::GeneratedClasses.CCoachmarkManagerInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	internal unsafe static std.ajn* MoveIdentitySignInContextWrapper(std.ajn* target, std.anb* _Right)
+	{
+		global::GeneratedClasses.CIdentitySignInContextWrapper* wrapper = (global::GeneratedClasses.CIdentitySignInContextWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullXz(std.NativePointerXz* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.ajs* MoveIdentityWrapper(std.ajs* target, std.anc* _Right)
+	{
+		global::GeneratedClasses.CIdentityInteropWrapper* wrapper = (global::GeneratedClasses.CIdentityInteropWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsNullYa(std.NativePointerYa* _Left, void* other)
+	{
+		return *(long*)_Left == 0;
+	}
+
+	internal unsafe static std.ajx* MoveFeatureSwitchWrapper(std.ajx* target, std.ane* _Right)
+	{
+		global::GeneratedClasses.CFeatureSwitchWrapper* wrapper = (global::GeneratedClasses.CFeatureSwitchWrapper*)(*(long*)_Right);
+		*(long*)_Right = 0;
+		*(long*)target = (long)wrapper;
+		return target;
+	}
+}

@@ -1,0 +1,346 @@
+using System;
+using System.Runtime.ExceptionServices;
+
+public class ManagedVideoFromImagesControllerWrapper : SnagitCommonDotNet.VideoFromImages.IVideoFromImagesController, IDisposable
+{
+    private bool _disposed;
+    private unsafe std.NativePointerXn* _interface;
+
+    private unsafe void ReleaseInterface()
+    {
+        if (!_disposed)
+        {
+            _disposed = true;
+
+            if (_interface != null)
+            {
+                std.NativePointerXn* pointer = _interface;
+                if (pointer != null)
+                {
+                    Module1.onm((std.AbvHolder*)pointer);
+                    Module1.delete((void*)pointer, 16ul);
+                }
+                _interface = null;
+            }
+        }
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose(bool disposing)
+    {
+        ReleaseInterface();
+    }
+
+    ~ManagedVideoFromImagesControllerWrapper()
+    {
+        Dispose(false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
+    }
+}
+
+public class ManagedTrackerbirdControllerWrapper : SnagitCommonDotNet.Trackerbird.ITrackerbirdController, IDisposable
+{
+    private bool _disposed;
+    private unsafe std.NativePointerXo* _interface;
+
+    private unsafe void ReleaseInterface()
+    {
+        if (!_disposed)
+        {
+            _disposed = true;
+
+            if (_interface != null)
+            {
+                std.NativePointerXo* pointer = _interface;
+                if (pointer != null)
+                {
+                    Module1.onk((std.AbuHolder*)pointer);
+                    Module1.delete((void*)pointer, 16ul);
+                }
+                _interface = null;
+            }
+        }
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose(bool disposing)
+    {
+        ReleaseInterface();
+    }
+
+    ~ManagedTrackerbirdControllerWrapper()
+    {
+        Dispose(false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
+    }
+}
+
+public class ManagedRedirectWrapper : SnagitCommonDotNet.Redirect.IRedirect, IDisposable
+{
+    private bool _disposed;
+    private unsafe std.NativePointerXp* _interface;
+
+    private unsafe void ReleaseInterface()
+    {
+        if (!_disposed)
+        {
+            _disposed = true;
+
+            if (_interface != null)
+            {
+                std.NativePointerXp* pointer = _interface;
+                if (pointer != null)
+                {
+                    Module1.onh((std.AbtHolder*)pointer);
+                    Module1.delete((void*)pointer, 16ul);
+                }
+                _interface = null;
+            }
+        }
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose(bool disposing)
+    {
+        ReleaseInterface();
+    }
+
+    ~ManagedRedirectWrapper()
+    {
+        Dispose(false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
+    }
+}
+
+public class ManagedProgressBarControllerWrapper : SnagitCommonDotNet.Progress.IProgressBarController, IDisposable
+{
+    private bool _disposed;
+    private unsafe std.NativeBlockXq* _interface;
+
+    private unsafe void ReleaseInterface()
+    {
+        if (!_disposed)
+        {
+            _disposed = true;
+
+            if (_interface != null)
+            {
+                std.NativeBlockXq* pointer = _interface;
+                if (pointer != null)
+                {
+                    Module1.onf((std.AbwHolder*)pointer);
+                    Module1.delete((void*)pointer, 16ul);
+                }
+                _interface = null;
+            }
+        }
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose(bool disposing)
+    {
+        ReleaseInterface();
+    }
+
+    ~ManagedProgressBarControllerWrapper()
+    {
+        Dispose(false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
+    }
+}
+
+public class ManagedProgramOutputManagerControllerWrapper : SnagitCommonDotNet.ProgramOutput.IProgramOutputManagerController, IDisposable
+{
+    private bool _disposed;
+    private unsafe std.NativePointerXr* _interface;
+
+    private unsafe void ReleaseInterface()
+    {
+        if (!_disposed)
+        {
+            _disposed = true;
+
+            if (_interface != null)
+            {
+                std.NativePointerXr* pointer = _interface;
+                if (pointer != null)
+                {
+                    Module1.ond((std.AbsHolder*)pointer);
+                    Module1.delete((void*)pointer, 16ul);
+                }
+                _interface = null;
+            }
+        }
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose(bool disposing)
+    {
+        ReleaseInterface();
+    }
+
+    ~ManagedProgramOutputManagerControllerWrapper()
+    {
+        Dispose(false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
+    }
+}
+
+public class ManagedOutputControllerWrapper : SnagitCommonDotNet.Outputs.IOutputController, IDisposable
+{
+    private bool _disposed;
+    private unsafe std.NativeOutputController* _interface;
+
+    private unsafe void ReleaseInterface()
+    {
+        if (!_disposed)
+        {
+            _disposed = true;
+
+            if (_interface != null)
+            {
+                std.NativeOutputController* pointer = _interface;
+                if (pointer != null)
+                {
+                    Module1.onb((std.AbrHolder*)pointer);
+                    Module1.delete((void*)pointer, 16ul);
+                }
+                _interface = null;
+            }
+        }
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose(bool disposing)
+    {
+        ReleaseInterface();
+    }
+
+    ~ManagedOutputControllerWrapper()
+    {
+        Dispose(false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
+    }
+}
+
+public class ManagedImportControllerWrapper : SnagitCommonDotNet.Outputs.IImportController, IDisposable
+{
+    private bool _disposed;
+    private unsafe std.NativeImportController* _interface;
+
+    private unsafe void ReleaseInterface()
+    {
+        if (!_disposed)
+        {
+            _disposed = true;
+
+            if (_interface != null)
+            {
+                std.NativeImportController* pointer = _interface;
+                if (pointer != null)
+                {
+                    Module1.omz((std.AbqHolder*)pointer);
+                    Module1.delete((void*)pointer, 16ul);
+                }
+                _interface = null;
+            }
+        }
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose(bool disposing)
+    {
+        ReleaseInterface();
+    }
+
+    ~ManagedImportControllerWrapper()
+    {
+        Dispose(false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
+    }
+}
+
+public class ManagedBuiltInOutputHandlerWrapper : SnagitCommonDotNet.Outputs.IBuiltInOutputHandler, IDisposable
+{
+    private bool _disposed;
+    private unsafe std.NativeBuiltInOutputHandler* _interface;
+
+    private unsafe void ReleaseInterface()
+    {
+        if (!_disposed)
+        {
+            _disposed = true;
+
+            if (_interface != null)
+            {
+                std.NativeBuiltInOutputHandler* pointer = _interface;
+                if (pointer != null)
+                {
+                    Module1.omx((std.AbpHolder*)pointer);
+                    Module1.delete((void*)pointer, 16ul);
+                }
+                _interface = null;
+            }
+        }
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose(bool disposing)
+    {
+        ReleaseInterface();
+    }
+
+    ~ManagedBuiltInOutputHandlerWrapper()
+    {
+        Dispose(false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
+    }
+}
