@@ -1,0 +1,6 @@
+namespace GeneratedEnums
+{
+    enum Direction
+    {
+    }
+}
