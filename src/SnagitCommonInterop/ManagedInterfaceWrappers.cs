@@ -6,6 +6,11 @@ public class ManagedVideoFromImagesControllerWrapper : SnagitCommonDotNet.VideoF
     private bool _disposed;
     private unsafe std.NativePointerXn* _interface;
 
+    internal unsafe ManagedVideoFromImagesControllerWrapper(std.NativePointerXn* pInterface)
+    {
+        _interface = pInterface;
+    }
+
     private unsafe void ReleaseInterface()
     {
         if (!_disposed)
@@ -48,6 +53,11 @@ public class ManagedTrackerbirdControllerWrapper : SnagitCommonDotNet.Trackerbir
 {
     private bool _disposed;
     private unsafe std.NativePointerXo* _interface;
+
+    internal unsafe ManagedTrackerbirdControllerWrapper(std.NativePointerXo* pInterface)
+    {
+        _interface = pInterface;
+    }
 
     private unsafe void ReleaseInterface()
     {
@@ -92,6 +102,11 @@ public class ManagedRedirectWrapper : SnagitCommonDotNet.Redirect.IRedirect, IDi
     private bool _disposed;
     private unsafe std.NativePointerXp* _interface;
 
+    internal unsafe ManagedRedirectWrapper(std.NativePointerXp* pInterface)
+    {
+        _interface = pInterface;
+    }
+
     private unsafe void ReleaseInterface()
     {
         if (!_disposed)
@@ -134,6 +149,11 @@ public class ManagedProgressBarControllerWrapper : SnagitCommonDotNet.Progress.I
 {
     private bool _disposed;
     private unsafe std.NativeBlockXq* _interface;
+
+    internal unsafe ManagedProgressBarControllerWrapper(std.NativeBlockXq* pInterface)
+    {
+        _interface = pInterface;
+    }
 
     private unsafe void ReleaseInterface()
     {
@@ -178,6 +198,11 @@ public class ManagedProgramOutputManagerControllerWrapper : SnagitCommonDotNet.P
     private bool _disposed;
     private unsafe std.NativePointerXr* _interface;
 
+    internal unsafe ManagedProgramOutputManagerControllerWrapper(std.NativePointerXr* pInterface)
+    {
+        _interface = pInterface;
+    }
+
     private unsafe void ReleaseInterface()
     {
         if (!_disposed)
@@ -220,6 +245,11 @@ public class ManagedOutputControllerWrapper : SnagitCommonDotNet.Outputs.IOutput
 {
     private bool _disposed;
     private unsafe std.NativeOutputController* _interface;
+
+    internal unsafe ManagedOutputControllerWrapper(std.NativeOutputController* pInterface)
+    {
+        _interface = pInterface;
+    }
 
     private unsafe void ReleaseInterface()
     {
@@ -264,6 +294,11 @@ public class ManagedImportControllerWrapper : SnagitCommonDotNet.Outputs.IImport
     private bool _disposed;
     private unsafe std.NativeImportController* _interface;
 
+    internal unsafe ManagedImportControllerWrapper(std.NativeImportController* pInterface)
+    {
+        _interface = pInterface;
+    }
+
     private unsafe void ReleaseInterface()
     {
         if (!_disposed)
@@ -306,6 +341,11 @@ public class ManagedBuiltInOutputHandlerWrapper : SnagitCommonDotNet.Outputs.IBu
 {
     private bool _disposed;
     private unsafe std.NativeBuiltInOutputHandler* _interface;
+
+    internal unsafe ManagedBuiltInOutputHandlerWrapper(std.NativeBuiltInOutputHandler* pInterface)
+    {
+        _interface = pInterface;
+    }
 
     private unsafe void ReleaseInterface()
     {

@@ -14,6 +14,11 @@ namespace msclr.interop
 	{
 		private unsafe sbyte* _ptr;
 
+		public unsafe NativeHandle(sbyte* ptr)
+		{
+			_ptr = ptr;
+		}
+
 		private unsafe void FinalizeBuffer()
 		{
 			Module1.sxp((void*)_ptr);

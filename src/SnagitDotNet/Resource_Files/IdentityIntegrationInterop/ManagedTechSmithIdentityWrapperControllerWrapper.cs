@@ -5,6 +5,11 @@ public partial class ManagedTechSmithIdentityWrapperControllerWrapper : ITechSmi
 	private bool _disposed;
 	private unsafe GeneratedClasses.ITechSmithIdentityWrapperController* _interface;
 
+	internal unsafe ManagedTechSmithIdentityWrapperControllerWrapper(GeneratedClasses.ITechSmithIdentityWrapperController* pInterface)
+	{
+		_interface = pInterface;
+	}
+
 	private void ManagedTechsmithIdenityWrapperControllerWrapperFinalRelease()
 	{
 		ClearTechsmithIdenityWrapperControllerWrapperHandler();
