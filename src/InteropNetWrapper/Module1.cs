@@ -175,7 +175,7 @@ internal partial class Module1
 		{
 			return null;
 		}
-		return new LibraryItemInterop();
+		return FillManagedLibraryItem(source, new LibraryItemInterop());
 	}
 
 	internal unsafe static LibraryItemInterop FillManagedLibraryItem(global::GeneratedClasses.CLibraryItemInterop* source, LibraryItemInterop dest)

@@ -31,6 +31,7 @@ namespace msclr.interop
 			if (disposing)
 			{
 				Module1.sxp((void*)_ptr);
+				_ptr = null;
 				GC.KeepAlive(this);
 			}
 			else
@@ -69,6 +70,7 @@ namespace msclr.interop
 			if (_ip != IntPtr.Zero)
 			{
 				Marshal.FreeHGlobal(_ip);
+				_ip = IntPtr.Zero;
 			}
 
 			GC.KeepAlive(this);

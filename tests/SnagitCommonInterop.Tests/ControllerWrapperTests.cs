@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 public unsafe class ControllerWrapperTests
@@ -58,6 +59,36 @@ public unsafe class ControllerWrapperTests
         wrapper.Dispose();
 
         new ManagedTechSmithIdentityWrapperControllerWrapper(null).Dispose();
+    }
+
+    private sealed class AbandonedIdentityWrapper : ManagedTechSmithIdentityWrapperControllerWrapper
+    {
+        public static bool Finalized;
+
+        public AbandonedIdentityWrapper() : base((GeneratedClasses.ITechSmithIdentityWrapperController*)Module1.@new(8ul))
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            Finalized |= !disposing;
+            base.Dispose(disposing);
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static void AbandonIdentityWrapper()
+    {
+        new AbandonedIdentityWrapper();
+    }
+
+    [Fact]
+    public void IdentityWrapperReleasesItsControllerWhenFinalized()
+    {
+        AbandonIdentityWrapper();
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        Assert.True(AbandonedIdentityWrapper.Finalized);
     }
 
     [Fact]

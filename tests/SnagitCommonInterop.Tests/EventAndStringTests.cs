@@ -82,4 +82,15 @@ public unsafe class EventAndStringTests
         }
         Assert.Equal(1, recorder.Disposed);
     }
+
+    [Fact]
+    public void DisposingTwiceFreesTheStringAndTheBufferOnce()
+    {
+        char* native = null;
+        var context = new marshal_context();
+        context._clean_up_list.AddLast(new UnmanagedStringHolder(&native, "Snagit"));
+        context._clean_up_list.AddLast(new NativeHandle((sbyte*)Module1.@new(16ul)));
+        context.Dispose();
+        context.Dispose();
+    }
 }

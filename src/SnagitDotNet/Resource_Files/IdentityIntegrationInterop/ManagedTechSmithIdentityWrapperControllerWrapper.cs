@@ -34,6 +34,11 @@ public partial class ManagedTechSmithIdentityWrapperControllerWrapper : ITechSmi
 		}
 	}
 
+	~ManagedTechSmithIdentityWrapperControllerWrapper()
+	{
+		Dispose(false);
+	}
+
 	/// <summary>
 	/// Explicitly call the destructor for this class.
 	/// </summary>
