@@ -915,7 +915,7 @@ internal partial class Module1
     internal unsafe static int InitializeCriticalSection(CComCriticalSection* self)
     {
         int hr = 0;
-        if (sxy((_RTL_CRITICAL_SECTION*)self, 0u, 0u) == 0)
+        if (InitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)self, 0u, 0u) == 0)
         {
             uint error = GetLastError();
             uint code = ((int)error > 0) ? ((error & 0xFFFF) | 0x80070000) : error;
@@ -1120,7 +1120,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyXnAndFree(NativePointerXn* self, uint flags)
     {
-        onm((AbvHolder*)self);
+        DestroyVideoFromImagesControllerHolder((AbvHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1131,7 +1131,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyXoAndFree(NativePointerXo* self, uint flags)
     {
-        onk((AbuHolder*)self);
+        DestroyTrackerbirdControllerHolder((AbuHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1142,7 +1142,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyXpAndFree(NativePointerXp* self, uint flags)
     {
-        onh((AbtHolder*)self);
+        DestroyRedirectHolder((AbtHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1153,7 +1153,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyXqAndFree(NativeBlockXq* self, uint flags)
     {
-        onf((AbwHolder*)self);
+        DestroyProgressBarControllerHolder((AbwHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1164,7 +1164,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyXrAndFree(NativePointerXr* self, uint flags)
     {
-        ond((AbsHolder*)self);
+        DestroyProgramOutputManagerControllerHolder((AbsHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1175,7 +1175,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyXsAndFree(NativeOutputController* self, uint flags)
     {
-        onb((AbrHolder*)self);
+        DestroyOutputControllerHolder((AbrHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1186,7 +1186,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyXtAndFree(NativeImportController* self, uint flags)
     {
-        omz((AbqHolder*)self);
+        DestroyImportControllerHolder((AbqHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1197,7 +1197,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyXuAndFree(NativeBuiltInOutputHandler* self, uint flags)
     {
-        omx((AbpHolder*)self);
+        DestroyBuiltInOutputHandlerHolder((AbpHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);

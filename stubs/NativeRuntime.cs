@@ -44,7 +44,7 @@ internal partial class Module1
 	}
 
 	// delete[] of the buffer a msclr::interop::NativeHandle owns; null is a no-op.
-	internal unsafe static void sxp(void* p)
+	internal unsafe static void DeleteArray(void* p)
 	{
 		if (p != null)
 		{

@@ -11,7 +11,7 @@ internal partial class Module1
 		{
 			return null;
 		}
-		return pft(source, new EffectSettingsSpotlightMagnify());
+		return FillManagedSpotlightMagnifySettings(source, new EffectSettingsSpotlightMagnify());
 	}
 
 	internal unsafe static global::GeneratedClasses.CEffectSettingsTrim* ToNativeTrimSettings(EffectSettingsTrim source)
@@ -27,7 +27,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				native = mbe(memory);
+				native = ConstructNativeTrimSettings(memory);
 				constructed = true;
 			}
 			else
@@ -43,7 +43,7 @@ internal partial class Module1
 				delete(memory, 48u);
 			}
 		}
-		return pfr(source, native);
+		return FillNativeTrimSettings(source, native);
 	}
 
 	internal unsafe static EffectSettingsTrim ToManagedTrimSettings(global::GeneratedClasses.CEffectSettingsTrim* source)
@@ -52,7 +52,7 @@ internal partial class Module1
 		{
 			return null;
 		}
-		return pft(source, new EffectSettingsTrim());
+		return FillManagedTrimSettings(source, new EffectSettingsTrim());
 	}
 
 	internal unsafe static global::GeneratedClasses.CEffectSettingsWatermark* ToNativeWatermarkSettings(EffectSettingsWatermark source)
@@ -68,7 +68,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				native = mbi(memory);
+				native = ConstructNativeWatermarkSettings(memory);
 				constructed = true;
 			}
 			else
@@ -84,7 +84,7 @@ internal partial class Module1
 				delete(memory, 96u);
 			}
 		}
-		return pfr(source, native);
+		return FillNativeWatermarkSettings(source, native);
 	}
 
 	internal unsafe static EffectSettingsWatermark ToManagedWatermarkSettings(global::GeneratedClasses.CEffectSettingsWatermark* source)
@@ -93,7 +93,7 @@ internal partial class Module1
 		{
 			return null;
 		}
-		return pft(source, new EffectSettingsWatermark());
+		return FillManagedWatermarkSettings(source, new EffectSettingsWatermark());
 	}
 
 	internal unsafe static global::GeneratedClasses.CSendIPCNotifyParameters* ToNativeIpcNotifyParameters(SendIPCNotifyParameters source)
@@ -109,7 +109,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				native = mbm(memory);
+				native = ConstructNativeIpcNotifyParameters(memory);
 				constructed = true;
 			}
 			else
@@ -125,7 +125,7 @@ internal partial class Module1
 				delete(memory, 16u);
 			}
 		}
-		return pfr(source, native);
+		return FillNativeIpcNotifyParameters(source, native);
 	}
 
 	internal unsafe static SendIPCNotifyParameters ToManagedIpcNotifyParameters(global::GeneratedClasses.CSendIPCNotifyParameters* source)
@@ -134,7 +134,7 @@ internal partial class Module1
 		{
 			return null;
 		}
-		return pft(source, new SendIPCNotifyParameters());
+		return FillManagedIpcNotifyParameters(source, new SendIPCNotifyParameters());
 	}
 
 	internal unsafe static global::GeneratedClasses.CLibraryItemInterop* ToNativeLibraryItem(LibraryItemInterop source)
@@ -150,7 +150,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				native = mbu(memory);
+				native = ConstructNativeLibraryItem(memory);
 				constructed = true;
 			}
 			else
@@ -166,7 +166,7 @@ internal partial class Module1
 				delete(memory, 64u);
 			}
 		}
-		return pfr(source, native);
+		return FillNativeLibraryItem(source, native);
 	}
 
 	internal unsafe static LibraryItemInterop ToManagedLibraryItem(global::GeneratedClasses.CLibraryItemInterop* source)
@@ -213,9 +213,9 @@ internal partial class Module1
 		return (std.FoBlock*)((long)(_Pos * 16) + *(long*)vector);
 	}
 
-	internal unsafe static void AssignItemAtIndex(std.fa* vector, std.FoBlock* _Val)
+	internal unsafe static void PushBackItem(std.fa* vector, std.FoBlock* _Val)
 	{
-		phb(vector, _Val);
+		EmplaceBackItem(vector, _Val);
 	}
 
 	internal unsafe static global::GeneratedClasses.CCaptionOptions* DerefCaptionOptions(std.fi* holder)
@@ -228,9 +228,9 @@ internal partial class Module1
 		return (std.FrBlock*)((long)(_Pos * 16) + *(long*)vector);
 	}
 
-	internal unsafe static void AssignElementAtIndex(std.fe* vector, std.FrBlock* _Val)
+	internal unsafe static void PushBackElement(std.fe* vector, std.FrBlock* _Val)
 	{
-		phg(vector, _Val);
+		EmplaceBackElement(vector, _Val);
 	}
 
 	internal unsafe static std.ex* ReturnSameEx(std.ex* _Arg)
@@ -713,142 +713,142 @@ internal partial class Module1
 
 	internal unsafe static void ResetAgw(std.agw* handle)
 	{
-		qxt((std.PointerHandle28*)handle);
+		ResetPointerHandle28((std.PointerHandle28*)handle);
 	}
 
 	internal unsafe static void ResetAhd(std.ahd* handle)
 	{
-		qxf((std.PointerHandle27*)handle);
+		ResetPointerHandle27((std.PointerHandle27*)handle);
 	}
 
 	internal unsafe static void ResetAhm(std.ahm* handle)
 	{
-		qwl((std.PointerHandle26*)handle);
+		ResetPointerHandle26((std.PointerHandle26*)handle);
 	}
 
 	internal unsafe static void ResetAhp(std.ahp* handle)
 	{
-		qwj((std.PointerHandle25*)handle);
+		ResetPointerHandle25((std.PointerHandle25*)handle);
 	}
 
 	internal unsafe static void ResetAhu(std.ahu* handle)
 	{
-		qwb((std.PointerHandle24*)handle);
+		ResetPointerHandle24((std.PointerHandle24*)handle);
 	}
 
 	internal unsafe static void ResetAhz(std.ahz* handle)
 	{
-		qvt((std.PointerHandle23*)handle);
+		ResetPointerHandle23((std.PointerHandle23*)handle);
 	}
 
 	internal unsafe static void ResetAie(std.aie* handle)
 	{
-		qvl((std.PointerHandle22*)handle);
+		ResetPointerHandle22((std.PointerHandle22*)handle);
 	}
 
 	internal unsafe static void ResetAih(std.aih* handle)
 	{
-		qvj((std.PointerHandle21*)handle);
+		ResetPointerHandle21((std.PointerHandle21*)handle);
 	}
 
 	internal unsafe static void ResetAik(std.aik* handle)
 	{
-		qvh((std.PointerHandle20*)handle);
+		ResetPointerHandle20((std.PointerHandle20*)handle);
 	}
 
 	internal unsafe static void ResetAix(std.aix* handle)
 	{
-		qub((std.PointerHandle19*)handle);
+		ResetPointerHandle19((std.PointerHandle19*)handle);
 	}
 
 	internal unsafe static void ResetAja(std.aja* handle)
 	{
-		qtz((std.PointerHandle18*)handle);
+		ResetPointerHandle18((std.PointerHandle18*)handle);
 	}
 
 	internal unsafe static void ResetAjh(std.ajh* handle)
 	{
-		qtl((std.PointerHandle17*)handle);
+		ResetPointerHandle17((std.PointerHandle17*)handle);
 	}
 
 	internal unsafe static void ResetAjq(std.ajq* handle)
 	{
-		qsr((std.PointerHandle16*)handle);
+		ResetPointerHandle16((std.PointerHandle16*)handle);
 	}
 
 	internal unsafe static void ResetAjv(std.ajv* handle)
 	{
-		qsj((std.PointerHandle15*)handle);
+		ResetPointerHandle15((std.PointerHandle15*)handle);
 	}
 
 	internal unsafe static void ResetAka(std.aka* handle)
 	{
-		qsb((std.PointerHandle14*)handle);
+		ResetPointerHandle14((std.PointerHandle14*)handle);
 	}
 
 	internal unsafe static void ResetAkd(std.akd* handle)
 	{
-		qrz((std.PointerHandle13*)handle);
+		ResetPointerHandle13((std.PointerHandle13*)handle);
 	}
 
 	internal unsafe static void ResetAkk(std.akk* handle)
 	{
-		qrl((std.PointerHandle12*)handle);
+		ResetPointerHandle12((std.PointerHandle12*)handle);
 	}
 
 	internal unsafe static void ResetAkn(std.akn* handle)
 	{
-		qrj((std.PointerHandle11*)handle);
+		ResetPointerHandle11((std.PointerHandle11*)handle);
 	}
 
 	internal unsafe static void ResetAkq(std.akq* handle)
 	{
-		qrh((std.PointerHandle10*)handle);
+		ResetPointerHandle10((std.PointerHandle10*)handle);
 	}
 
 	internal unsafe static void ResetAkt(std.akt* handle)
 	{
-		qrf((std.PointerHandle09*)handle);
+		ResetPointerHandle09((std.PointerHandle09*)handle);
 	}
 
 	internal unsafe static void ResetAkw(std.akw* handle)
 	{
-		qrd((std.PointerHandle08*)handle);
+		ResetPointerHandle08((std.PointerHandle08*)handle);
 	}
 
 	internal unsafe static void ResetAld(std.ald* handle)
 	{
-		qqp((std.PointerHandle07*)handle);
+		ResetPointerHandle07((std.PointerHandle07*)handle);
 	}
 
 	internal unsafe static void ResetAlg(std.alg* handle)
 	{
-		qqn((std.PointerHandle06*)handle);
+		ResetPointerHandle06((std.PointerHandle06*)handle);
 	}
 
 	internal unsafe static void ResetAlj(std.alj* handle)
 	{
-		qql((std.PointerHandle05*)handle);
+		ResetPointerHandle05((std.PointerHandle05*)handle);
 	}
 
 	internal unsafe static void ResetAlq(std.alq* handle)
 	{
-		qpx((std.PointerHandle04*)handle);
+		ResetPointerHandle04((std.PointerHandle04*)handle);
 	}
 
 	internal unsafe static void ResetAlx(std.alx* handle)
 	{
-		qpj((std.PointerHandle03*)handle);
+		ResetPointerHandle03((std.PointerHandle03*)handle);
 	}
 
 	internal unsafe static void ResetAme(std.ame* handle)
 	{
-		qov((std.PointerHandle02*)handle);
+		ResetPointerHandle02((std.PointerHandle02*)handle);
 	}
 
 	internal unsafe static void ResetAmh(std.amh* handle)
 	{
-		qot((std.PointerHandle01*)handle);
+		ResetPointerHandle01((std.PointerHandle01*)handle);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -30,7 +30,7 @@ namespace SnagitCommonInterop
 					throw new ArgumentNullException("Delegate call failed: Native sink was not attached or has already detached from the managed proxy (m_p_native_target == NULL). Hint: see if native sink was destructed or not constructed properly");
 				}
 
-				Module1.nbn(m_p_native_target, arg0, arg1);
+				Module1.CustomMessageBoxButtonSelected(m_p_native_target, arg0, arg1);
 				GC.KeepAlive(this);
 			}
 		}

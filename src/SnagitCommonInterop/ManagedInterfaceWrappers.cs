@@ -22,7 +22,7 @@ public class ManagedVideoFromImagesControllerWrapper : SnagitCommonDotNet.VideoF
                 std.NativePointerXn* pointer = _interface;
                 if (pointer != null)
                 {
-                    Module1.onm((std.AbvHolder*)pointer);
+                    Module1.DestroyVideoFromImagesControllerHolder((std.AbvHolder*)pointer);
                     Module1.delete((void*)pointer, 16ul);
                 }
                 _interface = null;
@@ -70,7 +70,7 @@ public class ManagedTrackerbirdControllerWrapper : SnagitCommonDotNet.Trackerbir
                 std.NativePointerXo* pointer = _interface;
                 if (pointer != null)
                 {
-                    Module1.onk((std.AbuHolder*)pointer);
+                    Module1.DestroyTrackerbirdControllerHolder((std.AbuHolder*)pointer);
                     Module1.delete((void*)pointer, 16ul);
                 }
                 _interface = null;
@@ -118,7 +118,7 @@ public class ManagedRedirectWrapper : SnagitCommonDotNet.Redirect.IRedirect, IDi
                 std.NativePointerXp* pointer = _interface;
                 if (pointer != null)
                 {
-                    Module1.onh((std.AbtHolder*)pointer);
+                    Module1.DestroyRedirectHolder((std.AbtHolder*)pointer);
                     Module1.delete((void*)pointer, 16ul);
                 }
                 _interface = null;
@@ -166,7 +166,7 @@ public class ManagedProgressBarControllerWrapper : SnagitCommonDotNet.Progress.I
                 std.NativeBlockXq* pointer = _interface;
                 if (pointer != null)
                 {
-                    Module1.onf((std.AbwHolder*)pointer);
+                    Module1.DestroyProgressBarControllerHolder((std.AbwHolder*)pointer);
                     Module1.delete((void*)pointer, 16ul);
                 }
                 _interface = null;
@@ -214,7 +214,7 @@ public class ManagedProgramOutputManagerControllerWrapper : SnagitCommonDotNet.P
                 std.NativePointerXr* pointer = _interface;
                 if (pointer != null)
                 {
-                    Module1.ond((std.AbsHolder*)pointer);
+                    Module1.DestroyProgramOutputManagerControllerHolder((std.AbsHolder*)pointer);
                     Module1.delete((void*)pointer, 16ul);
                 }
                 _interface = null;
@@ -262,7 +262,7 @@ public class ManagedOutputControllerWrapper : SnagitCommonDotNet.Outputs.IOutput
                 std.NativeOutputController* pointer = _interface;
                 if (pointer != null)
                 {
-                    Module1.onb((std.AbrHolder*)pointer);
+                    Module1.DestroyOutputControllerHolder((std.AbrHolder*)pointer);
                     Module1.delete((void*)pointer, 16ul);
                 }
                 _interface = null;
@@ -310,7 +310,7 @@ public class ManagedImportControllerWrapper : SnagitCommonDotNet.Outputs.IImport
                 std.NativeImportController* pointer = _interface;
                 if (pointer != null)
                 {
-                    Module1.omz((std.AbqHolder*)pointer);
+                    Module1.DestroyImportControllerHolder((std.AbqHolder*)pointer);
                     Module1.delete((void*)pointer, 16ul);
                 }
                 _interface = null;
@@ -358,7 +358,7 @@ public class ManagedBuiltInOutputHandlerWrapper : SnagitCommonDotNet.Outputs.IBu
                 std.NativeBuiltInOutputHandler* pointer = _interface;
                 if (pointer != null)
                 {
-                    Module1.omx((std.AbpHolder*)pointer);
+                    Module1.DestroyBuiltInOutputHandlerHolder((std.AbpHolder*)pointer);
                     Module1.delete((void*)pointer, 16ul);
                 }
                 _interface = null;

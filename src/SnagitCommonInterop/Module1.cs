@@ -6,42 +6,42 @@ using SnagitCommonInterop;
 internal partial class Module1
 {
 	// The destructors of the holders that the Managed*Wrapper classes own: each deletes the native controller it holds.
-	internal unsafe static void onm(std.AbvHolder* holder)
+	internal unsafe static void DestroyVideoFromImagesControllerHolder(std.AbvHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void onk(std.AbuHolder* holder)
+	internal unsafe static void DestroyTrackerbirdControllerHolder(std.AbuHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void onh(std.AbtHolder* holder)
+	internal unsafe static void DestroyRedirectHolder(std.AbtHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void onf(std.AbwHolder* holder)
+	internal unsafe static void DestroyProgressBarControllerHolder(std.AbwHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void ond(std.AbsHolder* holder)
+	internal unsafe static void DestroyProgramOutputManagerControllerHolder(std.AbsHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void onb(std.AbrHolder* holder)
+	internal unsafe static void DestroyOutputControllerHolder(std.AbrHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void omz(std.AbqHolder* holder)
+	internal unsafe static void DestroyImportControllerHolder(std.AbqHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void omx(std.AbpHolder* holder)
+	internal unsafe static void DestroyBuiltInOutputHandlerHolder(std.AbpHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
@@ -49,7 +49,7 @@ internal partial class Module1
 	/// <summary>
 	/// CCustomMessageBox's ButtonSelected handler: the box keeps the arguments of the last event in its first slot, through a GCHandle.
 	/// </summary>
-	internal unsafe static void nbn(CCustomMessageBox* box, object sender, CustomMessageBoxEventArgs e)
+	internal unsafe static void CustomMessageBoxButtonSelected(CCustomMessageBox* box, object sender, CustomMessageBoxEventArgs e)
 	{
 		long* slot = (long*)box;
 		if (*slot != 0)

@@ -21,7 +21,7 @@ namespace msclr.interop
 
 		private unsafe void FinalizeBuffer()
 		{
-			Module1.sxp((void*)_ptr);
+			Module1.DeleteArray((void*)_ptr);
 			GC.KeepAlive(this);
 		}
 
@@ -30,7 +30,7 @@ namespace msclr.interop
 		{
 			if (disposing)
 			{
-				Module1.sxp((void*)_ptr);
+				Module1.DeleteArray((void*)_ptr);
 				_ptr = null;
 				GC.KeepAlive(this);
 			}

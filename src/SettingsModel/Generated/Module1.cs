@@ -620,7 +620,7 @@ internal partial class Module1
     }
     internal static unsafe void FreeEvPointer(LayoutBlock009* self)
     {
-        sxp(*(long*)self);
+        DeleteArray(*(long*)self);
     }
     internal static unsafe LayoutBlock009* AllocateEvPointer(LayoutBlock009* self, ulong _size)
     {

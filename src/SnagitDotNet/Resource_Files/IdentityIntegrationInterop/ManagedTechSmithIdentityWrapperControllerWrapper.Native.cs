@@ -1,6 +1,6 @@
 public partial class ManagedTechSmithIdentityWrapperControllerWrapper
 {
-	private unsafe void ClearTechsmithIdenityWrapperControllerWrapperHandler()
+	private unsafe void ClearTechSmithIdentityWrapperControllerWrapperHandler()
 	{
 		if (!_disposed)
 		{

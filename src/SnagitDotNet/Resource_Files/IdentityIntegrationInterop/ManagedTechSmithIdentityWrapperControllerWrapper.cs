@@ -10,9 +10,9 @@ public partial class ManagedTechSmithIdentityWrapperControllerWrapper : ITechSmi
 		_interface = pInterface;
 	}
 
-	private void ManagedTechsmithIdenityWrapperControllerWrapperFinalRelease()
+	private void ManagedTechSmithIdentityWrapperControllerWrapperFinalRelease()
 	{
-		ClearTechsmithIdenityWrapperControllerWrapperHandler();
+		ClearTechSmithIdentityWrapperControllerWrapperHandler();
 	}
 
 #pragma warning disable IDE1006 // Naming Styles
@@ -26,11 +26,11 @@ public partial class ManagedTechSmithIdentityWrapperControllerWrapper : ITechSmi
 	{
 		if (disposing)
 		{
-			ClearTechsmithIdenityWrapperControllerWrapperHandler();
+			ClearTechSmithIdentityWrapperControllerWrapperHandler();
 		}
 		else
 		{
-			ClearTechsmithIdenityWrapperControllerWrapperHandler();
+			ClearTechSmithIdentityWrapperControllerWrapperHandler();
 		}
 	}
 
