@@ -19,12 +19,8 @@ public class ManagedVideoFromImagesControllerWrapper : SnagitCommonDotNet.VideoF
 
             if (_interface != null)
             {
-                std.NativePointerXn* pointer = _interface;
-                if (pointer != null)
-                {
-                    Module1.DestroyVideoFromImagesControllerHolder((std.AbvHolder*)pointer);
-                    Module1.delete((void*)pointer, 16ul);
-                }
+                Module1.DestroyVideoFromImagesControllerHolder((std.AbvHolder*)_interface);
+                Module1.delete(_interface, 16ul);
                 _interface = null;
             }
         }
@@ -67,12 +63,8 @@ public class ManagedTrackerbirdControllerWrapper : SnagitCommonDotNet.Trackerbir
 
             if (_interface != null)
             {
-                std.NativePointerXo* pointer = _interface;
-                if (pointer != null)
-                {
-                    Module1.DestroyTrackerbirdControllerHolder((std.AbuHolder*)pointer);
-                    Module1.delete((void*)pointer, 16ul);
-                }
+                Module1.DestroyTrackerbirdControllerHolder((std.AbuHolder*)_interface);
+                Module1.delete(_interface, 16ul);
                 _interface = null;
             }
         }
@@ -115,12 +107,8 @@ public class ManagedRedirectWrapper : SnagitCommonDotNet.Redirect.IRedirect, IDi
 
             if (_interface != null)
             {
-                std.NativePointerXp* pointer = _interface;
-                if (pointer != null)
-                {
-                    Module1.DestroyRedirectHolder((std.AbtHolder*)pointer);
-                    Module1.delete((void*)pointer, 16ul);
-                }
+                Module1.DestroyRedirectHolder((std.AbtHolder*)_interface);
+                Module1.delete(_interface, 16ul);
                 _interface = null;
             }
         }
@@ -163,12 +151,8 @@ public class ManagedProgressBarControllerWrapper : SnagitCommonDotNet.Progress.I
 
             if (_interface != null)
             {
-                std.NativeBlockXq* pointer = _interface;
-                if (pointer != null)
-                {
-                    Module1.DestroyProgressBarControllerHolder((std.AbwHolder*)pointer);
-                    Module1.delete((void*)pointer, 16ul);
-                }
+                Module1.DestroyProgressBarControllerHolder((std.AbwHolder*)_interface);
+                Module1.delete(_interface, 16ul);
                 _interface = null;
             }
         }
@@ -211,12 +195,8 @@ public class ManagedProgramOutputManagerControllerWrapper : SnagitCommonDotNet.P
 
             if (_interface != null)
             {
-                std.NativePointerXr* pointer = _interface;
-                if (pointer != null)
-                {
-                    Module1.DestroyProgramOutputManagerControllerHolder((std.AbsHolder*)pointer);
-                    Module1.delete((void*)pointer, 16ul);
-                }
+                Module1.DestroyProgramOutputManagerControllerHolder((std.AbsHolder*)_interface);
+                Module1.delete(_interface, 16ul);
                 _interface = null;
             }
         }
@@ -259,12 +239,8 @@ public class ManagedOutputControllerWrapper : SnagitCommonDotNet.Outputs.IOutput
 
             if (_interface != null)
             {
-                std.NativeOutputController* pointer = _interface;
-                if (pointer != null)
-                {
-                    Module1.DestroyOutputControllerHolder((std.AbrHolder*)pointer);
-                    Module1.delete((void*)pointer, 16ul);
-                }
+                Module1.DestroyOutputControllerHolder((std.AbrHolder*)_interface);
+                Module1.delete(_interface, 16ul);
                 _interface = null;
             }
         }
@@ -307,12 +283,8 @@ public class ManagedImportControllerWrapper : SnagitCommonDotNet.Outputs.IImport
 
             if (_interface != null)
             {
-                std.NativeImportController* pointer = _interface;
-                if (pointer != null)
-                {
-                    Module1.DestroyImportControllerHolder((std.AbqHolder*)pointer);
-                    Module1.delete((void*)pointer, 16ul);
-                }
+                Module1.DestroyImportControllerHolder((std.AbqHolder*)_interface);
+                Module1.delete(_interface, 16ul);
                 _interface = null;
             }
         }
@@ -355,12 +327,8 @@ public class ManagedBuiltInOutputHandlerWrapper : SnagitCommonDotNet.Outputs.IBu
 
             if (_interface != null)
             {
-                std.NativeBuiltInOutputHandler* pointer = _interface;
-                if (pointer != null)
-                {
-                    Module1.DestroyBuiltInOutputHandlerHolder((std.AbpHolder*)pointer);
-                    Module1.delete((void*)pointer, 16ul);
-                }
+                Module1.DestroyBuiltInOutputHandlerHolder((std.AbpHolder*)_interface);
+                Module1.delete(_interface, 16ul);
                 _interface = null;
             }
         }

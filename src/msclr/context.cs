@@ -21,7 +21,7 @@ namespace msclr.interop
 
 		private unsafe void FinalizeBuffer()
 		{
-			Module1.DeleteArray((void*)_ptr);
+			Module1.DeleteArray(_ptr);
 			GC.KeepAlive(this);
 		}
 
@@ -30,7 +30,7 @@ namespace msclr.interop
 		{
 			if (disposing)
 			{
-				Module1.DeleteArray((void*)_ptr);
+				Module1.DeleteArray(_ptr);
 				_ptr = null;
 				GC.KeepAlive(this);
 			}
@@ -59,8 +59,7 @@ namespace msclr.interop
 
 		public unsafe UnmanagedStringHolder(char** _to_object, string _from_object)
 		{
-			IntPtr ip = Marshal.StringToHGlobalUni(_from_object);
-			_ip = ip;
+			_ip = Marshal.StringToHGlobalUni(_from_object);
 			*_to_object = (char*)_ip.ToPointer();
 			GC.KeepAlive(this);
 		}

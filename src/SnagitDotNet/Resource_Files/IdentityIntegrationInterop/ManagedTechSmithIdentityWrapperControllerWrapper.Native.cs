@@ -8,7 +8,7 @@ public partial class ManagedTechSmithIdentityWrapperControllerWrapper
 
 			if (_interface != null)
 			{
-				Module1.delete((void*)_interface, 8ul);
+				Module1.delete(_interface, 8ul);
 				_interface = null;
 			}
 		}

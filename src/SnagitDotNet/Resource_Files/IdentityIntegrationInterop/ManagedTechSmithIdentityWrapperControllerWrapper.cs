@@ -24,14 +24,7 @@ public partial class ManagedTechSmithIdentityWrapperControllerWrapper : ITechSmi
 	protected virtual void Dispose(bool disposing)
 #pragma warning restore IDE1006 // Naming Styles
 	{
-		if (disposing)
-		{
-			ClearTechSmithIdentityWrapperControllerWrapperHandler();
-		}
-		else
-		{
-			ClearTechSmithIdentityWrapperControllerWrapperHandler();
-		}
+		ClearTechSmithIdentityWrapperControllerWrapperHandler();
 	}
 
 	~ManagedTechSmithIdentityWrapperControllerWrapper()

@@ -13,19 +13,19 @@ internal partial class Module1
     }
 
     internal static unsafe void DestroyZb(std.NativeCellZb* holder) {
-        DeleteOwned((void*) holder, 8ul);
+        DeleteOwned(holder, 8ul);
     }
 
     internal static unsafe void DestroyAaq(std.NativeBlockAaq* holder) {
-        DeleteOwned((void*) holder, 8ul);
+        DeleteOwned(holder, 8ul);
     }
 
     internal static unsafe void DestroyAat(std.NativeCellAat* holder) {
-        DeleteOwned((void*) holder, 8ul);
+        DeleteOwned(holder, 8ul);
     }
 
     internal static unsafe void DestroyAao(std.NativeBlockAao* holder) {
-        DeleteOwned((void*) holder, 8ul);
+        DeleteOwned(holder, 8ul);
     }
 
     /// <summary>

@@ -161,40 +161,40 @@ internal partial class Module1
         DestroyAaq((std.NativeBlockAaq*) item);
 
         if ((flags & 1u) != 0u) {
-            delete((void*) item, 16ul);
+            delete(item, 16ul);
         }
 
-        return (void*) item;
+        return item;
     }
 
     internal static unsafe void* FreeAal(std.NativeRecordCell16* item, uint flags) {
         DestroyZb((std.NativeCellZb*) item);
 
         if ((flags & 1u) != 0u) {
-            delete((void*) item, 16ul);
+            delete(item, 16ul);
         }
 
-        return (void*) item;
+        return item;
     }
 
     internal static unsafe void* FreeZa(std.NativeCellZa* item, uint flags) {
         DestroyAat((std.NativeCellAat*) item);
 
         if ((flags & 1u) != 0u) {
-            delete((void*) item, 16ul);
+            delete(item, 16ul);
         }
 
-        return (void*) item;
+        return item;
     }
 
     internal static unsafe void* FreeYy(std.NativeBlockYy* item, uint flags) {
         DestroyAao((std.NativeBlockAao*) item);
 
         if ((flags & 1u) != 0u) {
-            delete((void*) item, 16ul);
+            delete(item, 16ul);
         }
 
-        return (void*) item;
+        return item;
     }
 
     internal static ulong ByteSizeForEu(ulong _Count) {
@@ -273,7 +273,7 @@ internal partial class Module1
     }
 
     internal static unsafe ulong MaxAllocationSize(std.HiHolder* allocator) {
-        return 18446744073709551615ul;
+        return ulong.MaxValue;
     }
 
     internal static unsafe std.HiHolder* AsHiFromHk(std.HkHolder* holder) {
@@ -285,7 +285,7 @@ internal partial class Module1
     }
 
     internal static unsafe ulong MaxSizeFf(std.FfHolder* holder) {
-        return 9223372036854775807ul;
+        return long.MaxValue;
     }
 
     internal static unsafe void ReleaseRefCount(std._Ref_count_base* refCount) {
@@ -356,14 +356,14 @@ internal partial class Module1
     /// Deallocates _Ptr with length _Count.
     /// </summary>
     internal static unsafe void DeallocateBytes(std.HiHolder* allocator, sbyte* _Ptr, ulong _Count) {
-        FreeSized((void*) _Ptr, _Count);
+        FreeSized(_Ptr, _Count);
     }
 
     /// <summary>
     /// Deallocates _Old_ptr including the terminating character after _Capacity.
     /// </summary>
     internal static unsafe void DeallocateBytesPlusOne(std.HiHolder* _Al, sbyte* _Old_ptr, ulong _Capacity) {
-        FreeSized((void*) _Old_ptr, _Capacity + 1ul);
+        FreeSized(_Old_ptr, _Capacity + 1ul);
     }
 
     internal static unsafe void DestroyPointer(sbyte** _Obj) {
@@ -391,7 +391,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 24ul);
+                delete(memory, 24ul);
             }
         }
 
@@ -409,7 +409,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 24ul);
+                delete(memory, 24ul);
             }
         }
 
@@ -431,7 +431,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 48ul);
+                delete(memory, 48ul);
             }
         }
 
@@ -455,7 +455,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 80ul);
+                delete(memory, 80ul);
             }
         }
 
@@ -479,7 +479,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 232ul);
+                delete(memory, 232ul);
             }
         }
 
@@ -503,7 +503,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 24ul);
+                delete(memory, 24ul);
             }
         }
 
@@ -531,7 +531,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 48ul);
+                delete(memory, 48ul);
             }
         }
 
@@ -555,7 +555,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 112ul);
+                delete(memory, 112ul);
             }
         }
 
@@ -579,7 +579,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 32ul);
+                delete(memory, 32ul);
             }
         }
 
@@ -603,7 +603,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 48ul);
+                delete(memory, 48ul);
             }
         }
 
@@ -625,7 +625,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 96ul);
+                delete(memory, 96ul);
             }
         }
 
@@ -649,7 +649,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 96ul);
+                delete(memory, 96ul);
             }
         }
 
@@ -673,7 +673,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 144ul);
+                delete(memory, 144ul);
             }
         }
 
@@ -697,7 +697,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 64ul);
+                delete(memory, 64ul);
             }
         }
 
@@ -721,7 +721,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 48ul);
+                delete(memory, 48ul);
             }
         }
 
@@ -745,7 +745,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 72ul);
+                delete(memory, 72ul);
             }
         }
 
@@ -769,7 +769,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 112ul);
+                delete(memory, 112ul);
             }
         }
 
@@ -793,7 +793,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 32ul);
+                delete(memory, 32ul);
             }
         }
 
@@ -811,7 +811,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 32ul);
+                delete(memory, 32ul);
             }
         }
 
@@ -829,7 +829,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 32ul);
+                delete(memory, 32ul);
             }
         }
 
@@ -847,7 +847,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 96ul);
+                delete(memory, 96ul);
             }
         }
 
@@ -871,7 +871,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 32ul);
+                delete(memory, 32ul);
             }
         }
 
@@ -889,7 +889,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 48ul);
+                delete(memory, 48ul);
             }
         }
 
@@ -913,7 +913,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 56ul);
+                delete(memory, 56ul);
             }
         }
 
@@ -931,7 +931,7 @@ internal partial class Module1
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*) memory, 72ul);
+                delete(memory, 72ul);
             }
         }
 
