@@ -118,7 +118,7 @@ internal partial class Module1
     {
         if (_Count > 4611686018427387903uL)
         {
-            mzj();
+            ThrowBadArrayNewLength();
         }
 
         ulong byteCount = _Count * 4uL;
@@ -143,7 +143,7 @@ internal partial class Module1
     {
         if (_Count > 1152921504606846975uL)
         {
-            mzj();
+            ThrowBadArrayNewLength();
         }
 
         ulong byteCount = _Count << 4;
@@ -168,7 +168,7 @@ internal partial class Module1
     {
         if (_Count > 1152921504606846975uL)
         {
-            mzj();
+            ThrowBadArrayNewLength();
         }
 
         ulong byteCount = _Count << 4;
@@ -203,7 +203,7 @@ internal partial class Module1
     {
         if (_Count > 1152921504606846975uL)
         {
-            mzj();
+            ThrowBadArrayNewLength();
         }
 
         ulong byteCount = _Count << 4;
@@ -214,7 +214,7 @@ internal partial class Module1
     {
         if (_Count > 4611686018427387903uL)
         {
-            mzj();
+            ThrowBadArrayNewLength();
         }
 
         ulong byteCount = _Count * 4uL;
@@ -283,7 +283,7 @@ internal partial class Module1
 
     internal unsafe static ulong GetStringAllocatorMaxSize(StringAllocator* allocator)
     {
-        return 9223372036854775807uL;
+        return long.MaxValue;
     }
 
     internal unsafe static StringAllocator* CastHoToStringAllocator(ContainerHandle* self)
@@ -360,9 +360,9 @@ internal partial class Module1
 
     internal static ulong ComputeCharBufferBytes(ulong _Count)
     {
-        if (_Count > 9223372036854775807uL)
+        if (_Count > long.MaxValue)
         {
-            mzj();
+            ThrowBadArrayNewLength();
         }
 
         return _Count * 2uL;
@@ -370,9 +370,9 @@ internal partial class Module1
 
     internal unsafe static char* AllocateChars(StringAllocator* self, ulong _Count)
     {
-        if (_Count > 9223372036854775807uL)
+        if (_Count > long.MaxValue)
         {
-            mzj();
+            ThrowBadArrayNewLength();
         }
 
         ulong byteCount = _Count * 2uL;
@@ -634,7 +634,7 @@ internal partial class Module1
     {
         ulong length = (ulong)sxx((AtlStringSourceData*)_from_obj);
         char* data = sxw((AtlStringSourceData*)_from_obj);
-        if (length > 2147483647uL)
+        if (length > int.MaxValue)
         {
             throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
         }
@@ -889,7 +889,7 @@ internal partial class Module1
     {
         ulong num = (ulong)iLeft * iRight;
 
-        if (num > 4294967295)
+        if (num > uint.MaxValue)
         {
             return HRESULT_FROM_WIN32(0x216);
         }

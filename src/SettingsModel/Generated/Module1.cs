@@ -581,7 +581,7 @@ internal partial class Module1
     }
     internal static unsafe string CreateStringFromChars(char* _src, ulong _count)
     {
-        if (_count > 2147483647ul) throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
+        if (_count > int.MaxValue) throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
         return new string(_src, 0, (int)_count);
     }
     internal static unsafe void InitializeCrashReporter(SnagitCommonInterop.CrashReporter* reporter, HBITMAP__* bitmap)
