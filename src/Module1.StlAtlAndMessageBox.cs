@@ -129,7 +129,7 @@ internal partial class Module1
         }
         else if (byteCount >= 4096)
         {
-            memory = myw(byteCount);
+            memory = AllocateManuallyAligned(byteCount);
         }
         else
         {
@@ -154,7 +154,7 @@ internal partial class Module1
         }
         else if (byteCount >= 4096)
         {
-            memory = myw(byteCount);
+            memory = AllocateManuallyAligned(byteCount);
         }
         else
         {
@@ -179,7 +179,7 @@ internal partial class Module1
         }
         else if (byteCount >= 4096)
         {
-            memory = myw(byteCount);
+            memory = AllocateManuallyAligned(byteCount);
         }
         else
         {
@@ -348,7 +348,7 @@ internal partial class Module1
         }
         else if (_Bytes >= 4096uL)
         {
-            result = myw(_Bytes);
+            result = AllocateManuallyAligned(_Bytes);
         }
         else
         {
@@ -383,7 +383,7 @@ internal partial class Module1
         }
         else if (byteCount >= 4096)
         {
-            memory = myw(byteCount);
+            memory = AllocateManuallyAligned(byteCount);
         }
         else
         {
@@ -478,12 +478,12 @@ internal partial class Module1
 
     internal unsafe static void DeallocateChars(StringAllocator* self, char* _Ptr, ulong _Count)
     {
-        nah(_Ptr, _Count * 2);
+        FreeSized(_Ptr, _Count * 2);
     }
 
     internal unsafe static void DeallocateCharsWithCapacity(StringAllocator* _Al, char* _Old_ptr, ulong _Capacity)
     {
-        nah(_Old_ptr, _Capacity * 2 + 2);
+        FreeSized(_Old_ptr, _Capacity * 2 + 2);
     }
 
     internal unsafe static void ReleaseCharPtrPtr(char** _Obj)

@@ -624,7 +624,7 @@ internal partial class Module1
     }
     internal static unsafe LayoutBlock009* AllocateEvPointer(LayoutBlock009* self, ulong _size)
     {
-        *(long*)self = sxn(_size);
+        *(long*)self = NewArray(_size);
         return self;
     }
     internal static unsafe void DestroyStdEx(std.ex* self)
@@ -848,7 +848,7 @@ internal partial class Module1
     }
     internal static unsafe void DeallocateDirectionBuffer(DirectionAllocator* self, GeneratedEnums.Direction* _Ptr, ulong _Count)
     {
-        nah((void*)_Ptr, _Count * 4ul);
+        FreeSized((void*)_Ptr, _Count * 4ul);
     }
     internal static unsafe FoAllocator* CastToStdFnFromFp(std.fp* self)
     {
@@ -864,7 +864,7 @@ internal partial class Module1
     }
     internal static unsafe void DeallocateStdFoBuffer(FoAllocator* self, FoBlock* _Ptr, ulong _Count)
     {
-        nah((void*)_Ptr, _Count * 16ul);
+        FreeSized((void*)_Ptr, _Count * 16ul);
     }
     internal static unsafe FrAllocator* CastToStdFqFromFs(std.fs* self)
     {
@@ -880,7 +880,7 @@ internal partial class Module1
     }
     internal static unsafe void DeallocateStdFrBuffer(FrAllocator* self, FrBlock* _Ptr, ulong _Count)
     {
-        nah((void*)_Ptr, _Count * 16ul);
+        FreeSized((void*)_Ptr, _Count * 16ul);
     }
     internal static unsafe GeneratedEnums.Direction* ReturnDirectionPointer(GeneratedEnums.Direction* _Ptr)
     {
