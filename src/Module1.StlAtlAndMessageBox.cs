@@ -1118,7 +1118,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void* DestroyXnAndFree(NativePointerXn* self, uint flags)
+    internal unsafe static void* DestroyNativeVideoFromImagesControllerAndFree(NativeVideoFromImagesController* self, uint flags)
     {
         DestroyVideoFromImagesControllerHolder((AbvHolder*)self);
         if ((flags & 0x1) != 0)
@@ -1129,7 +1129,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void* DestroyXoAndFree(NativePointerXo* self, uint flags)
+    internal unsafe static void* DestroyNativeTrackerbirdControllerAndFree(NativeTrackerbirdController* self, uint flags)
     {
         DestroyTrackerbirdControllerHolder((AbuHolder*)self);
         if ((flags & 0x1) != 0)
@@ -1140,7 +1140,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void* DestroyXpAndFree(NativePointerXp* self, uint flags)
+    internal unsafe static void* DestroyNativeRedirectAndFree(NativeRedirect* self, uint flags)
     {
         DestroyRedirectHolder((AbtHolder*)self);
         if ((flags & 0x1) != 0)
@@ -1151,7 +1151,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void* DestroyXqAndFree(NativeBlockXq* self, uint flags)
+    internal unsafe static void* DestroyNativeProgressBarControllerAndFree(NativeProgressBarController* self, uint flags)
     {
         DestroyProgressBarControllerHolder((AbwHolder*)self);
         if ((flags & 0x1) != 0)
@@ -1162,7 +1162,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void* DestroyXrAndFree(NativePointerXr* self, uint flags)
+    internal unsafe static void* DestroyNativeProgramOutputManagerControllerAndFree(NativeProgramOutputManagerController* self, uint flags)
     {
         DestroyProgramOutputManagerControllerHolder((AbsHolder*)self);
         if ((flags & 0x1) != 0)
@@ -1173,7 +1173,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void* DestroyXsAndFree(NativeOutputController* self, uint flags)
+    internal unsafe static void* DestroyNativeOutputControllerAndFree(NativeOutputController* self, uint flags)
     {
         DestroyOutputControllerHolder((AbrHolder*)self);
         if ((flags & 0x1) != 0)
@@ -1184,7 +1184,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void* DestroyXtAndFree(NativeImportController* self, uint flags)
+    internal unsafe static void* DestroyNativeImportControllerAndFree(NativeImportController* self, uint flags)
     {
         DestroyImportControllerHolder((AbqHolder*)self);
         if ((flags & 0x1) != 0)
@@ -1195,7 +1195,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void* DestroyXuAndFree(NativeBuiltInOutputHandler* self, uint flags)
+    internal unsafe static void* DestroyNativeBuiltInOutputHandlerAndFree(NativeBuiltInOutputHandler* self, uint flags)
     {
         DestroyBuiltInOutputHandlerHolder((AbpHolder*)self);
         if ((flags & 0x1) != 0)

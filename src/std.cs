@@ -219,7 +219,7 @@ namespace std
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=16)]
-    struct NativeBlockXq
+    struct NativeProgressBarController
     {
         private long _nativeData;
     }
@@ -282,168 +282,168 @@ namespace std
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=16)]
-    struct NativePointerXn
+    struct NativeVideoFromImagesController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=16)]
-    struct NativePointerXo
+    struct NativeTrackerbirdController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=16)]
-    struct NativePointerXp
+    struct NativeRedirect
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=16)]
-    struct NativePointerXr
+    struct NativeProgramOutputManagerController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerXv
+    struct NativeSignInContextController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerXw
+    struct NativeRegistrationManager
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerXx
+    struct NativeImageController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerXy
+    struct NativeLicensingWrapperController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerXz
+    struct NativeIdentityController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYa
+    struct NativeFileTypesController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYb
+    struct NativeFeatureSwitchController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYc
+    struct NativeComputerVision
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYd
+    struct NativeCaptureRestriction
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYe
+    struct NativeCrashHandlerController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYf
+    struct NativeCrashInInteropController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYg
+    struct NativeCrashInNativeController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYh
+    struct NativeIpcNotifyController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYi
+    struct NativeAppUtilsController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYj
+    struct NativeSharedAppConfigController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYk
+    struct NativeTimestampCollector
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYl
+    struct NativeSnagitProcessController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYm
+    struct NativeAboutDialogController
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYn
+    struct NativeLibraryStoreChangeNotifier
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativePointerYo
+    struct NativeLibraryManagerListener
     {
         private long _nativeData;
     }

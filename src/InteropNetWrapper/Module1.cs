@@ -431,7 +431,7 @@ internal partial class Module1
 		return V;
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts28.NativeRecord28* BindVideoFromImagesController(global::GeneratedClasses.Layouts28.NativeRecord28* node, std.NativePointerXn* instance)
+	internal unsafe static global::GeneratedClasses.Layouts28.NativeRecord28* BindVideoFromImagesController(global::GeneratedClasses.Layouts28.NativeRecord28* node, std.NativeVideoFromImagesController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -441,7 +441,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts27.NativeRecord27* BindTrackerbirdController(global::GeneratedClasses.Layouts27.NativeRecord27* node, std.NativePointerXo* instance)
+	internal unsafe static global::GeneratedClasses.Layouts27.NativeRecord27* BindTrackerbirdController(global::GeneratedClasses.Layouts27.NativeRecord27* node, std.NativeTrackerbirdController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -451,7 +451,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts21.NativeRecord21* BindRedirect(global::GeneratedClasses.Layouts21.NativeRecord21* node, std.NativePointerXp* instance)
+	internal unsafe static global::GeneratedClasses.Layouts21.NativeRecord21* BindRedirect(global::GeneratedClasses.Layouts21.NativeRecord21* node, std.NativeRedirect* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -461,7 +461,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts20.NativeRecord20* BindProgressBarController(global::GeneratedClasses.Layouts20.NativeRecord20* node, std.NativeBlockXq* instance)
+	internal unsafe static global::GeneratedClasses.Layouts20.NativeRecord20* BindProgressBarController(global::GeneratedClasses.Layouts20.NativeRecord20* node, std.NativeProgressBarController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -471,7 +471,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts19.NativeRecord19* BindProgramOutputManagerController(global::GeneratedClasses.Layouts19.NativeRecord19* node, std.NativePointerXr* instance)
+	internal unsafe static global::GeneratedClasses.Layouts19.NativeRecord19* BindProgramOutputManagerController(global::GeneratedClasses.Layouts19.NativeRecord19* node, std.NativeProgramOutputManagerController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -511,7 +511,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts24.NativeRecord24* BindSignInContextController(global::GeneratedClasses.Layouts24.NativeRecord24* node, std.NativePointerXv* instance)
+	internal unsafe static global::GeneratedClasses.Layouts24.NativeRecord24* BindSignInContextController(global::GeneratedClasses.Layouts24.NativeRecord24* node, std.NativeSignInContextController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -521,7 +521,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts22.NativeRecord22* BindRegistrationManager(global::GeneratedClasses.Layouts22.NativeRecord22* node, std.NativePointerXw* instance)
+	internal unsafe static global::GeneratedClasses.Layouts22.NativeRecord22* BindRegistrationManager(global::GeneratedClasses.Layouts22.NativeRecord22* node, std.NativeRegistrationManager* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -531,7 +531,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts13.NativeRecord13* BindImageController(global::GeneratedClasses.Layouts13.NativeRecord13* node, std.NativePointerXx* instance)
+	internal unsafe static global::GeneratedClasses.Layouts13.NativeRecord13* BindImageController(global::GeneratedClasses.Layouts13.NativeRecord13* node, std.NativeImageController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -541,7 +541,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts17.NativeRecord17* BindLicensingWrapperController(global::GeneratedClasses.Layouts17.NativeRecord17* node, std.NativePointerXy* instance)
+	internal unsafe static global::GeneratedClasses.Layouts17.NativeRecord17* BindLicensingWrapperController(global::GeneratedClasses.Layouts17.NativeRecord17* node, std.NativeLicensingWrapperController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -551,7 +551,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts12.NativeRecord12* BindIdentityController(global::GeneratedClasses.Layouts12.NativeRecord12* node, std.NativePointerXz* instance)
+	internal unsafe static global::GeneratedClasses.Layouts12.NativeRecord12* BindIdentityController(global::GeneratedClasses.Layouts12.NativeRecord12* node, std.NativeIdentityController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -561,7 +561,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts10.NativeRecord10* BindFileTypesController(global::GeneratedClasses.Layouts10.NativeRecord10* node, std.NativePointerYa* instance)
+	internal unsafe static global::GeneratedClasses.Layouts10.NativeRecord10* BindFileTypesController(global::GeneratedClasses.Layouts10.NativeRecord10* node, std.NativeFileTypesController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -571,7 +571,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts09.NativeRecord09* BindFeatureSwitchController(global::GeneratedClasses.Layouts09.NativeRecord09* node, std.NativePointerYb* instance)
+	internal unsafe static global::GeneratedClasses.Layouts09.NativeRecord09* BindFeatureSwitchController(global::GeneratedClasses.Layouts09.NativeRecord09* node, std.NativeFeatureSwitchController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -581,7 +581,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts05.NativeRecord05* BindComputerVision(global::GeneratedClasses.Layouts05.NativeRecord05* node, std.NativePointerYc* instance)
+	internal unsafe static global::GeneratedClasses.Layouts05.NativeRecord05* BindComputerVision(global::GeneratedClasses.Layouts05.NativeRecord05* node, std.NativeComputerVision* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -591,7 +591,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts04.NativeRecord04* BindCaptureRestriction(global::GeneratedClasses.Layouts04.NativeRecord04* node, std.NativePointerYd* instance)
+	internal unsafe static global::GeneratedClasses.Layouts04.NativeRecord04* BindCaptureRestriction(global::GeneratedClasses.Layouts04.NativeRecord04* node, std.NativeCaptureRestriction* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -601,7 +601,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts06.NativeRecord06* BindCrashHandlerController(global::GeneratedClasses.Layouts06.NativeRecord06* node, std.NativePointerYe* instance)
+	internal unsafe static global::GeneratedClasses.Layouts06.NativeRecord06* BindCrashHandlerController(global::GeneratedClasses.Layouts06.NativeRecord06* node, std.NativeCrashHandlerController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -611,7 +611,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts07.NativeRecord07* BindCrashInInteropController(global::GeneratedClasses.Layouts07.NativeRecord07* node, std.NativePointerYf* instance)
+	internal unsafe static global::GeneratedClasses.Layouts07.NativeRecord07* BindCrashInInteropController(global::GeneratedClasses.Layouts07.NativeRecord07* node, std.NativeCrashInInteropController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -621,7 +621,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts08.NativeRecord08* BindCrashInNativeController(global::GeneratedClasses.Layouts08.NativeRecord08* node, std.NativePointerYg* instance)
+	internal unsafe static global::GeneratedClasses.Layouts08.NativeRecord08* BindCrashInNativeController(global::GeneratedClasses.Layouts08.NativeRecord08* node, std.NativeCrashInNativeController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -631,7 +631,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts11.NativeRecord11* BindIpcNotifyController(global::GeneratedClasses.Layouts11.NativeRecord11* node, std.NativePointerYh* instance)
+	internal unsafe static global::GeneratedClasses.Layouts11.NativeRecord11* BindIpcNotifyController(global::GeneratedClasses.Layouts11.NativeRecord11* node, std.NativeIpcNotifyController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -641,7 +641,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts02.NativeRecord02* BindAppUtilsController(global::GeneratedClasses.Layouts02.NativeRecord02* node, std.NativePointerYi* instance)
+	internal unsafe static global::GeneratedClasses.Layouts02.NativeRecord02* BindAppUtilsController(global::GeneratedClasses.Layouts02.NativeRecord02* node, std.NativeAppUtilsController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -651,7 +651,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts23.NativeRecord23* BindSharedAppConfigController(global::GeneratedClasses.Layouts23.NativeRecord23* node, std.NativePointerYj* instance)
+	internal unsafe static global::GeneratedClasses.Layouts23.NativeRecord23* BindSharedAppConfigController(global::GeneratedClasses.Layouts23.NativeRecord23* node, std.NativeSharedAppConfigController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -661,7 +661,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts26.NativeRecord26* BindTimestampCollector(global::GeneratedClasses.Layouts26.NativeRecord26* node, std.NativePointerYk* instance)
+	internal unsafe static global::GeneratedClasses.Layouts26.NativeRecord26* BindTimestampCollector(global::GeneratedClasses.Layouts26.NativeRecord26* node, std.NativeTimestampCollector* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -671,7 +671,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts25.NativeRecord25* BindSnagitProcessController(global::GeneratedClasses.Layouts25.NativeRecord25* node, std.NativePointerYl* instance)
+	internal unsafe static global::GeneratedClasses.Layouts25.NativeRecord25* BindSnagitProcessController(global::GeneratedClasses.Layouts25.NativeRecord25* node, std.NativeSnagitProcessController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -681,7 +681,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts01.NativeRecord01* BindAboutDialogController(global::GeneratedClasses.Layouts01.NativeRecord01* node, std.NativePointerYm* instance)
+	internal unsafe static global::GeneratedClasses.Layouts01.NativeRecord01* BindAboutDialogController(global::GeneratedClasses.Layouts01.NativeRecord01* node, std.NativeAboutDialogController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -691,7 +691,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts16.NativeRecord16* BindLibraryStoreChangeNotifier(global::GeneratedClasses.Layouts16.NativeRecord16* node, std.NativePointerYn* instance)
+	internal unsafe static global::GeneratedClasses.Layouts16.NativeRecord16* BindLibraryStoreChangeNotifier(global::GeneratedClasses.Layouts16.NativeRecord16* node, std.NativeLibraryStoreChangeNotifier* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -701,7 +701,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts15.NativeRecord15* BindLibraryManagerListener(global::GeneratedClasses.Layouts15.NativeRecord15* node, std.NativePointerYo* instance)
+	internal unsafe static global::GeneratedClasses.Layouts15.NativeRecord15* BindLibraryManagerListener(global::GeneratedClasses.Layouts15.NativeRecord15* node, std.NativeLibraryManagerListener* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -852,7 +852,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXn(std.NativePointerXn* _Left, void* other)
+	internal unsafe static bool IsNullVideoFromImagesController(std.NativeVideoFromImagesController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
@@ -874,7 +874,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXo(std.NativePointerXo* _Left, void* other)
+	internal unsafe static bool IsNullTrackerbirdController(std.NativeTrackerbirdController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
@@ -904,13 +904,13 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXp(std.NativePointerXp* _Left, void* other)
+	internal unsafe static bool IsNullRedirect(std.NativeRedirect* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXq(std.NativeBlockXq* _Left, void* other)
+	internal unsafe static bool IsNullProgressBarController(std.NativeProgressBarController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
@@ -924,7 +924,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXr(std.NativePointerXr* _Left, void* other)
+	internal unsafe static bool IsNullProgramOutputManagerController(std.NativeProgramOutputManagerController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
@@ -938,7 +938,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXs(std.NativeOutputController* _Left, void* other)
+	internal unsafe static bool IsNullOutputController(std.NativeOutputController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
@@ -952,19 +952,19 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXt(std.NativeImportController* _Left, void* other)
+	internal unsafe static bool IsNullImportController(std.NativeImportController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXu(std.NativeBuiltInOutputHandler* _Left, void* other)
+	internal unsafe static bool IsNullBuiltInOutputHandler(std.NativeBuiltInOutputHandler* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXv(std.NativePointerXv* _Left, void* other)
+	internal unsafe static bool IsNullSignInContextController(std.NativeSignInContextController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
@@ -1010,13 +1010,13 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXw(std.NativePointerXw* _Left, void* other)
+	internal unsafe static bool IsNullRegistrationManager(std.NativeRegistrationManager* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXx(std.NativePointerXx* _Left, void* other)
+	internal unsafe static bool IsNullImageController(std.NativeImageController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
@@ -1038,7 +1038,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXy(std.NativePointerXy* _Left, void* other)
+	internal unsafe static bool IsNullLicensingWrapperController(std.NativeLicensingWrapperController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
@@ -1068,7 +1068,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullXz(std.NativePointerXz* _Left, void* other)
+	internal unsafe static bool IsNullIdentityController(std.NativeIdentityController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}
@@ -1082,7 +1082,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullYa(std.NativePointerYa* _Left, void* other)
+	internal unsafe static bool IsNullFileTypesController(std.NativeFileTypesController* _Left, void* other)
 	{
 		return *(long*)_Left == 0;
 	}

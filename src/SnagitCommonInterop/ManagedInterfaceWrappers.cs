@@ -4,9 +4,9 @@ using System.Runtime.ExceptionServices;
 public class ManagedVideoFromImagesControllerWrapper : SnagitCommonDotNet.VideoFromImages.IVideoFromImagesController, IDisposable
 {
     private bool _disposed;
-    private unsafe std.NativePointerXn* _interface;
+    private unsafe std.NativeVideoFromImagesController* _interface;
 
-    internal unsafe ManagedVideoFromImagesControllerWrapper(std.NativePointerXn* pInterface)
+    internal unsafe ManagedVideoFromImagesControllerWrapper(std.NativeVideoFromImagesController* pInterface)
     {
         _interface = pInterface;
     }
@@ -48,9 +48,9 @@ public class ManagedVideoFromImagesControllerWrapper : SnagitCommonDotNet.VideoF
 public class ManagedTrackerbirdControllerWrapper : SnagitCommonDotNet.Trackerbird.ITrackerbirdController, IDisposable
 {
     private bool _disposed;
-    private unsafe std.NativePointerXo* _interface;
+    private unsafe std.NativeTrackerbirdController* _interface;
 
-    internal unsafe ManagedTrackerbirdControllerWrapper(std.NativePointerXo* pInterface)
+    internal unsafe ManagedTrackerbirdControllerWrapper(std.NativeTrackerbirdController* pInterface)
     {
         _interface = pInterface;
     }
@@ -92,9 +92,9 @@ public class ManagedTrackerbirdControllerWrapper : SnagitCommonDotNet.Trackerbir
 public class ManagedRedirectWrapper : SnagitCommonDotNet.Redirect.IRedirect, IDisposable
 {
     private bool _disposed;
-    private unsafe std.NativePointerXp* _interface;
+    private unsafe std.NativeRedirect* _interface;
 
-    internal unsafe ManagedRedirectWrapper(std.NativePointerXp* pInterface)
+    internal unsafe ManagedRedirectWrapper(std.NativeRedirect* pInterface)
     {
         _interface = pInterface;
     }
@@ -136,9 +136,9 @@ public class ManagedRedirectWrapper : SnagitCommonDotNet.Redirect.IRedirect, IDi
 public class ManagedProgressBarControllerWrapper : SnagitCommonDotNet.Progress.IProgressBarController, IDisposable
 {
     private bool _disposed;
-    private unsafe std.NativeBlockXq* _interface;
+    private unsafe std.NativeProgressBarController* _interface;
 
-    internal unsafe ManagedProgressBarControllerWrapper(std.NativeBlockXq* pInterface)
+    internal unsafe ManagedProgressBarControllerWrapper(std.NativeProgressBarController* pInterface)
     {
         _interface = pInterface;
     }
@@ -180,9 +180,9 @@ public class ManagedProgressBarControllerWrapper : SnagitCommonDotNet.Progress.I
 public class ManagedProgramOutputManagerControllerWrapper : SnagitCommonDotNet.ProgramOutput.IProgramOutputManagerController, IDisposable
 {
     private bool _disposed;
-    private unsafe std.NativePointerXr* _interface;
+    private unsafe std.NativeProgramOutputManagerController* _interface;
 
-    internal unsafe ManagedProgramOutputManagerControllerWrapper(std.NativePointerXr* pInterface)
+    internal unsafe ManagedProgramOutputManagerControllerWrapper(std.NativeProgramOutputManagerController* pInterface)
     {
         _interface = pInterface;
     }

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-    internal static void* DestroyXvAndFree(std.NativePointerXv* target, uint flags)
+    internal static void* DestroyNativeSignInContextControllerAndFree(std.NativeSignInContextController* target, uint flags)
     {
         DestroyHandleAbo((std.NativeHandleAbo*)target);
         if ((flags & 1) != 0u)
@@ -14,7 +14,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyXwAndFree(std.NativePointerXw* target, uint flags)
+    internal static void* DestroyNativeRegistrationManagerAndFree(std.NativeRegistrationManager* target, uint flags)
     {
         DestroyHandleAbn((std.NativeHandleAbn*)target);
         if ((flags & 1) != 0u)
@@ -24,7 +24,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyXxAndFree(std.NativePointerXx* target, uint flags)
+    internal static void* DestroyNativeImageControllerAndFree(std.NativeImageController* target, uint flags)
     {
         DestroyHandleAbm((std.NativeHandleAbm*)target);
         if ((flags & 1) != 0u)
@@ -34,7 +34,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyXyAndFree(std.NativePointerXy* target, uint flags)
+    internal static void* DestroyNativeLicensingWrapperControllerAndFree(std.NativeLicensingWrapperController* target, uint flags)
     {
         DestroyHandleAbl((std.NativeHandleAbl*)target);
         if ((flags & 1) != 0u)
@@ -44,7 +44,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyXzAndFree(std.NativePointerXz* target, uint flags)
+    internal static void* DestroyNativeIdentityControllerAndFree(std.NativeIdentityController* target, uint flags)
     {
         DestroyHandleAbk((std.NativeHandleAbk*)target);
         if ((flags & 1) != 0u)
@@ -54,7 +54,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYaAndFree(std.NativePointerYa* target, uint flags)
+    internal static void* DestroyNativeFileTypesControllerAndFree(std.NativeFileTypesController* target, uint flags)
     {
         DestroyHandleAbj((std.NativeHandleAbj*)target);
         if ((flags & 1) != 0u)
@@ -64,7 +64,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYbAndFree(std.NativePointerYb* target, uint flags)
+    internal static void* DestroyNativeFeatureSwitchControllerAndFree(std.NativeFeatureSwitchController* target, uint flags)
     {
         DestroyHandleAbi((std.NativeHandleAbi*)target);
         if ((flags & 1) != 0u)
@@ -74,7 +74,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYcAndFree(std.NativePointerYc* target, uint flags)
+    internal static void* DestroyNativeComputerVisionAndFree(std.NativeComputerVision* target, uint flags)
     {
         DestroyHandleAbh((std.NativeHandleAbh*)target);
         if ((flags & 1) != 0u)
@@ -84,7 +84,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYdAndFree(std.NativePointerYd* target, uint flags)
+    internal static void* DestroyNativeCaptureRestrictionAndFree(std.NativeCaptureRestriction* target, uint flags)
     {
         DestroyHandleAbg((std.NativeHandleAbg*)target);
         if ((flags & 1) != 0u)
@@ -94,7 +94,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYeAndFree(std.NativePointerYe* target, uint flags)
+    internal static void* DestroyNativeCrashHandlerControllerAndFree(std.NativeCrashHandlerController* target, uint flags)
     {
         DestroyHandleAbf((std.NativeHandleAbf*)target);
         if ((flags & 1) != 0u)
@@ -104,7 +104,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYfAndFree(std.NativePointerYf* target, uint flags)
+    internal static void* DestroyNativeCrashInInteropControllerAndFree(std.NativeCrashInInteropController* target, uint flags)
     {
         DestroyHandleAbe((std.NativeHandleAbe*)target);
         if ((flags & 1) != 0u)
@@ -114,7 +114,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYgAndFree(std.NativePointerYg* target, uint flags)
+    internal static void* DestroyNativeCrashInNativeControllerAndFree(std.NativeCrashInNativeController* target, uint flags)
     {
         DestroyHandleAbd((std.NativeHandleAbd*)target);
         if ((flags & 1) != 0u)
@@ -124,7 +124,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYhAndFree(std.NativePointerYh* target, uint flags)
+    internal static void* DestroyNativeIpcNotifyControllerAndFree(std.NativeIpcNotifyController* target, uint flags)
     {
         DestroyHandleAbc((std.NativeHandleAbc*)target);
         if ((flags & 1) != 0u)
@@ -134,7 +134,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYiAndFree(std.NativePointerYi* target, uint flags)
+    internal static void* DestroyNativeAppUtilsControllerAndFree(std.NativeAppUtilsController* target, uint flags)
     {
         DestroyHandleAbb((std.NativeHandleAbb*)target);
         if ((flags & 1) != 0u)
@@ -144,7 +144,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYjAndFree(std.NativePointerYj* target, uint flags)
+    internal static void* DestroyNativeSharedAppConfigControllerAndFree(std.NativeSharedAppConfigController* target, uint flags)
     {
         DestroyHandleAba((std.NativeHandleAba*)target);
         if ((flags & 1) != 0u)
@@ -154,7 +154,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYkAndFree(std.NativePointerYk* target, uint flags)
+    internal static void* DestroyNativeTimestampCollectorAndFree(std.NativeTimestampCollector* target, uint flags)
     {
         DestroyHandleAaz((std.NativeHandleAaz*)target);
         if ((flags & 1) != 0u)
@@ -164,7 +164,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYlAndFree(std.NativePointerYl* target, uint flags)
+    internal static void* DestroyNativeSnagitProcessControllerAndFree(std.NativeSnagitProcessController* target, uint flags)
     {
         DestroyHandleAay((std.NativeHandleAay*)target);
         if ((flags & 1) != 0u)
@@ -174,7 +174,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYmAndFree(std.NativePointerYm* target, uint flags)
+    internal static void* DestroyNativeAboutDialogControllerAndFree(std.NativeAboutDialogController* target, uint flags)
     {
         DestroyHandleAax((std.NativeHandleAax*)target);
         if ((flags & 1) != 0u)
@@ -184,7 +184,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYnAndFree(std.NativePointerYn* target, uint flags)
+    internal static void* DestroyNativeLibraryStoreChangeNotifierAndFree(std.NativeLibraryStoreChangeNotifier* target, uint flags)
     {
         DestroyHandleAaw((std.NativeHandleAaw*)target);
         if ((flags & 1) != 0u)
@@ -194,7 +194,7 @@ internal unsafe partial class Module1
         return (void*)target;
     }
 
-    internal static void* DestroyYoAndFree(std.NativePointerYo* target, uint flags)
+    internal static void* DestroyNativeLibraryManagerListenerAndFree(std.NativeLibraryManagerListener* target, uint flags)
     {
         DestroyHandleAav((std.NativeHandleAav*)target);
         if ((flags & 1) != 0u)
@@ -224,27 +224,27 @@ internal unsafe partial class Module1
         return target;
     }
 
-    internal static global::GeneratedClasses.IVideoFromImagesController* GetVideoFromImagesController(std.NativePointerXn* target)
+    internal static global::GeneratedClasses.IVideoFromImagesController* GetVideoFromImagesController(std.NativeVideoFromImagesController* target)
     {
         return (global::GeneratedClasses.IVideoFromImagesController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ITrackerbirdController* GetTrackerbirdController(std.NativePointerXo* target)
+    internal static global::GeneratedClasses.ITrackerbirdController* GetTrackerbirdController(std.NativeTrackerbirdController* target)
     {
         return (global::GeneratedClasses.ITrackerbirdController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IRedirect* GetRedirect(std.NativePointerXp* target)
+    internal static global::GeneratedClasses.IRedirect* GetRedirect(std.NativeRedirect* target)
     {
         return (global::GeneratedClasses.IRedirect*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IProgressBarController* GetProgressBarController(std.NativeBlockXq* target)
+    internal static global::GeneratedClasses.IProgressBarController* GetProgressBarController(std.NativeProgressBarController* target)
     {
         return (global::GeneratedClasses.IProgressBarController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IProgramOutputManagerController* GetProgramOutputManagerController(std.NativePointerXr* target)
+    internal static global::GeneratedClasses.IProgramOutputManagerController* GetProgramOutputManagerController(std.NativeProgramOutputManagerController* target)
     {
         return (global::GeneratedClasses.IProgramOutputManagerController*)(*(long*)target);
     }
@@ -264,172 +264,172 @@ internal unsafe partial class Module1
         return (global::GeneratedClasses.IBuiltInOutputHandler*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ISignInContextController* GetSignInContextController(std.NativePointerXv* target)
+    internal static global::GeneratedClasses.ISignInContextController* GetSignInContextController(std.NativeSignInContextController* target)
     {
         return (global::GeneratedClasses.ISignInContextController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IRegistrationManager* GetRegistrationManager(std.NativePointerXw* target)
+    internal static global::GeneratedClasses.IRegistrationManager* GetRegistrationManager(std.NativeRegistrationManager* target)
     {
         return (global::GeneratedClasses.IRegistrationManager*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IImageController* GetImageController(std.NativePointerXx* target)
+    internal static global::GeneratedClasses.IImageController* GetImageController(std.NativeImageController* target)
     {
         return (global::GeneratedClasses.IImageController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ILicensingWrapperController* GetLicensingWrapperController(std.NativePointerXy* target)
+    internal static global::GeneratedClasses.ILicensingWrapperController* GetLicensingWrapperController(std.NativeLicensingWrapperController* target)
     {
         return (global::GeneratedClasses.ILicensingWrapperController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IIdentityController* GetIdentityController(std.NativePointerXz* target)
+    internal static global::GeneratedClasses.IIdentityController* GetIdentityController(std.NativeIdentityController* target)
     {
         return (global::GeneratedClasses.IIdentityController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IFileTypesController* GetFileTypesController(std.NativePointerYa* target)
+    internal static global::GeneratedClasses.IFileTypesController* GetFileTypesController(std.NativeFileTypesController* target)
     {
         return (global::GeneratedClasses.IFileTypesController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IFeatureSwitchController* GetFeatureSwitchController(std.NativePointerYb* target)
+    internal static global::GeneratedClasses.IFeatureSwitchController* GetFeatureSwitchController(std.NativeFeatureSwitchController* target)
     {
         return (global::GeneratedClasses.IFeatureSwitchController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IComputerVision* GetComputerVision(std.NativePointerYc* target)
+    internal static global::GeneratedClasses.IComputerVision* GetComputerVision(std.NativeComputerVision* target)
     {
         return (global::GeneratedClasses.IComputerVision*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ICaptureRestriction* GetCaptureRestriction(std.NativePointerYd* target)
+    internal static global::GeneratedClasses.ICaptureRestriction* GetCaptureRestriction(std.NativeCaptureRestriction* target)
     {
         return (global::GeneratedClasses.ICaptureRestriction*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ICrashHandlerController* GetCrashHandlerController(std.NativePointerYe* target)
+    internal static global::GeneratedClasses.ICrashHandlerController* GetCrashHandlerController(std.NativeCrashHandlerController* target)
     {
         return (global::GeneratedClasses.ICrashHandlerController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ICrashInInteropController* GetCrashInInteropController(std.NativePointerYf* target)
+    internal static global::GeneratedClasses.ICrashInInteropController* GetCrashInInteropController(std.NativeCrashInInteropController* target)
     {
         return (global::GeneratedClasses.ICrashInInteropController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ICrashInNativeController* GetCrashInNativeController(std.NativePointerYg* target)
+    internal static global::GeneratedClasses.ICrashInNativeController* GetCrashInNativeController(std.NativeCrashInNativeController* target)
     {
         return (global::GeneratedClasses.ICrashInNativeController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IIPCNotifyController* GetIPCNotifyController(std.NativePointerYh* target)
+    internal static global::GeneratedClasses.IIPCNotifyController* GetIPCNotifyController(std.NativeIpcNotifyController* target)
     {
         return (global::GeneratedClasses.IIPCNotifyController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IAppUtilsController* GetAppUtilsController(std.NativePointerYi* target)
+    internal static global::GeneratedClasses.IAppUtilsController* GetAppUtilsController(std.NativeAppUtilsController* target)
     {
         return (global::GeneratedClasses.IAppUtilsController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ISharedAppConfigController* GetSharedAppConfigController(std.NativePointerYj* target)
+    internal static global::GeneratedClasses.ISharedAppConfigController* GetSharedAppConfigController(std.NativeSharedAppConfigController* target)
     {
         return (global::GeneratedClasses.ISharedAppConfigController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ITimestampCollector* GetTimestampCollector(std.NativePointerYk* target)
+    internal static global::GeneratedClasses.ITimestampCollector* GetTimestampCollector(std.NativeTimestampCollector* target)
     {
         return (global::GeneratedClasses.ITimestampCollector*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ISnagitProcessController* GetSnagitProcessController(std.NativePointerYl* target)
+    internal static global::GeneratedClasses.ISnagitProcessController* GetSnagitProcessController(std.NativeSnagitProcessController* target)
     {
         return (global::GeneratedClasses.ISnagitProcessController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.IAboutDialogController* GetAboutDialogController(std.NativePointerYm* target)
+    internal static global::GeneratedClasses.IAboutDialogController* GetAboutDialogController(std.NativeAboutDialogController* target)
     {
         return (global::GeneratedClasses.IAboutDialogController*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ILibraryStoreChangeNotifier* GetLibraryStoreChangeNotifier(std.NativePointerYn* target)
+    internal static global::GeneratedClasses.ILibraryStoreChangeNotifier* GetLibraryStoreChangeNotifier(std.NativeLibraryStoreChangeNotifier* target)
     {
         return (global::GeneratedClasses.ILibraryStoreChangeNotifier*)(*(long*)target);
     }
 
-    internal static global::GeneratedClasses.ILibraryManagerListener* GetLibraryManagerListener(std.NativePointerYo* target)
+    internal static global::GeneratedClasses.ILibraryManagerListener* GetLibraryManagerListener(std.NativeLibraryManagerListener* target)
     {
         return (global::GeneratedClasses.ILibraryManagerListener*)(*(long*)target);
     }
 
-    internal static void DestroyYo(std.NativePointerYo* target)
+    internal static void DestroyNativeLibraryManagerListener(std.NativeLibraryManagerListener* target)
     {
         DestroyHandleAav((std.NativeHandleAav*)target);
     }
 
-    internal static void DestroyYn(std.NativePointerYn* target)
+    internal static void DestroyNativeLibraryStoreChangeNotifier(std.NativeLibraryStoreChangeNotifier* target)
     {
         DestroyHandleAaw((std.NativeHandleAaw*)target);
     }
 
-    internal static void DestroyYm(std.NativePointerYm* target)
+    internal static void DestroyNativeAboutDialogController(std.NativeAboutDialogController* target)
     {
         DestroyHandleAax((std.NativeHandleAax*)target);
     }
 
-    internal static void DestroyYl(std.NativePointerYl* target)
+    internal static void DestroyNativeSnagitProcessController(std.NativeSnagitProcessController* target)
     {
         DestroyHandleAay((std.NativeHandleAay*)target);
     }
 
-    internal static void DestroyYk(std.NativePointerYk* target)
+    internal static void DestroyNativeTimestampCollector(std.NativeTimestampCollector* target)
     {
         DestroyHandleAaz((std.NativeHandleAaz*)target);
     }
 
-    internal static void DestroyYj(std.NativePointerYj* target)
+    internal static void DestroyNativeSharedAppConfigController(std.NativeSharedAppConfigController* target)
     {
         DestroyHandleAba((std.NativeHandleAba*)target);
     }
 
-    internal static void DestroyYi(std.NativePointerYi* target)
+    internal static void DestroyNativeAppUtilsController(std.NativeAppUtilsController* target)
     {
         DestroyHandleAbb((std.NativeHandleAbb*)target);
     }
 
-    internal static void DestroyYh(std.NativePointerYh* target)
+    internal static void DestroyNativeIpcNotifyController(std.NativeIpcNotifyController* target)
     {
         DestroyHandleAbc((std.NativeHandleAbc*)target);
     }
 
-    internal static void DestroyYg(std.NativePointerYg* target)
+    internal static void DestroyNativeCrashInNativeController(std.NativeCrashInNativeController* target)
     {
         DestroyHandleAbd((std.NativeHandleAbd*)target);
     }
 
-    internal static void DestroyYf(std.NativePointerYf* target)
+    internal static void DestroyNativeCrashInInteropController(std.NativeCrashInInteropController* target)
     {
         DestroyHandleAbe((std.NativeHandleAbe*)target);
     }
 
-    internal static void DestroyYe(std.NativePointerYe* target)
+    internal static void DestroyNativeCrashHandlerController(std.NativeCrashHandlerController* target)
     {
         DestroyHandleAbf((std.NativeHandleAbf*)target);
     }
 
-    internal static void DestroyYd(std.NativePointerYd* target)
+    internal static void DestroyNativeCaptureRestriction(std.NativeCaptureRestriction* target)
     {
         DestroyHandleAbg((std.NativeHandleAbg*)target);
     }
 
-    internal static void DestroyYc(std.NativePointerYc* target)
+    internal static void DestroyNativeComputerVision(std.NativeComputerVision* target)
     {
         DestroyHandleAbh((std.NativeHandleAbh*)target);
     }
 
-    internal static void DestroyYb(std.NativePointerYb* target)
+    internal static void DestroyNativeFeatureSwitchController(std.NativeFeatureSwitchController* target)
     {
         DestroyHandleAbi((std.NativeHandleAbi*)target);
     }
@@ -439,12 +439,12 @@ internal unsafe partial class Module1
         return (global::GeneratedClasses.CFileTypeInfo*)(*(long*)target);
     }
 
-    internal static void DestroyYa(std.NativePointerYa* target)
+    internal static void DestroyNativeFileTypesController(std.NativeFileTypesController* target)
     {
         DestroyHandleAbj((std.NativeHandleAbj*)target);
     }
 
-    internal static void DestroyXz(std.NativePointerXz* target)
+    internal static void DestroyNativeIdentityController(std.NativeIdentityController* target)
     {
         DestroyHandleAbk((std.NativeHandleAbk*)target);
     }
@@ -459,57 +459,57 @@ internal unsafe partial class Module1
         return (global::GeneratedClasses.CSnagitLicenseInfo*)(*(long*)target);
     }
 
-    internal static void DestroyXy(std.NativePointerXy* target)
+    internal static void DestroyNativeLicensingWrapperController(std.NativeLicensingWrapperController* target)
     {
         DestroyHandleAbl((std.NativeHandleAbl*)target);
     }
 
-    internal static void DestroyXx(std.NativePointerXx* target)
+    internal static void DestroyNativeImageController(std.NativeImageController* target)
     {
         DestroyHandleAbm((std.NativeHandleAbm*)target);
     }
 
-    internal static void DestroyXw(std.NativePointerXw* target)
+    internal static void DestroyNativeRegistrationManager(std.NativeRegistrationManager* target)
     {
         DestroyHandleAbn((std.NativeHandleAbn*)target);
     }
 
-    internal static void DestroyXv(std.NativePointerXv* target)
+    internal static void DestroyNativeSignInContextController(std.NativeSignInContextController* target)
     {
         DestroyHandleAbo((std.NativeHandleAbo*)target);
     }
 
-    internal static void DestroyXu(std.NativeBuiltInOutputHandler* target)
+    internal static void DestroyNativeBuiltInOutputHandler(std.NativeBuiltInOutputHandler* target)
     {
         DestroyAbpHolder((std.AbpHolder*)target);
     }
 
-    internal static void DestroyXt(std.NativeImportController* target)
+    internal static void DestroyNativeImportController(std.NativeImportController* target)
     {
         DestroyAbqHolder((std.AbqHolder*)target);
     }
 
-    internal static void DestroyXs(std.NativeOutputController* target)
+    internal static void DestroyNativeOutputController(std.NativeOutputController* target)
     {
         DestroyAbrHolder((std.AbrHolder*)target);
     }
 
-    internal static void DestroyXr(std.NativePointerXr* target)
+    internal static void DestroyNativeProgramOutputManagerController(std.NativeProgramOutputManagerController* target)
     {
         DestroyAbsHolder((std.AbsHolder*)target);
     }
 
-    internal static void DestroyXp(std.NativePointerXp* target)
+    internal static void DestroyNativeRedirect(std.NativeRedirect* target)
     {
         DestroyAbtHolder((std.AbtHolder*)target);
     }
 
-    internal static void DestroyXo(std.NativePointerXo* target)
+    internal static void DestroyNativeTrackerbirdController(std.NativeTrackerbirdController* target)
     {
         DestroyAbuHolder((std.AbuHolder*)target);
     }
 
-    internal static void DestroyXn(std.NativePointerXn* target)
+    internal static void DestroyNativeVideoFromImagesController(std.NativeVideoFromImagesController* target)
     {
         DestroyAbvHolder((std.AbvHolder*)target);
     }

@@ -7,11 +7,11 @@ public unsafe class ControllerWrapperTests
 {
     public static readonly object[][] Wrappers =
     {
-        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedVideoFromImagesControllerWrapper((std.NativePointerXn*)h)) },
-        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedTrackerbirdControllerWrapper((std.NativePointerXo*)h)) },
-        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedRedirectWrapper((std.NativePointerXp*)h)) },
-        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedProgressBarControllerWrapper((std.NativeBlockXq*)h)) },
-        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedProgramOutputManagerControllerWrapper((std.NativePointerXr*)h)) },
+        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedVideoFromImagesControllerWrapper((std.NativeVideoFromImagesController*)h)) },
+        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedTrackerbirdControllerWrapper((std.NativeTrackerbirdController*)h)) },
+        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedRedirectWrapper((std.NativeRedirect*)h)) },
+        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedProgressBarControllerWrapper((std.NativeProgressBarController*)h)) },
+        new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedProgramOutputManagerControllerWrapper((std.NativeProgramOutputManagerController*)h)) },
         new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedOutputControllerWrapper((std.NativeOutputController*)h)) },
         new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedImportControllerWrapper((std.NativeImportController*)h)) },
         new object[] { (Func<IntPtr, IDisposable>)(h => new ManagedBuiltInOutputHandlerWrapper((std.NativeBuiltInOutputHandler*)h)) },

@@ -85,7 +85,7 @@ internal partial class Module1
         ReleaseSlotTableYr(table);
     }
 
-    internal static unsafe void ReleaseXqAsBase(std.NativeBlockXq* block)
+    internal static unsafe void ReleaseNativeProgressBarControllerAsBase(std.NativeProgressBarController* block)
     {
         ReleaseAbwHolder((std.AbwHolder*)block);
     }
@@ -124,157 +124,157 @@ internal partial class Module1
 
     #region Pointer pass-through
 
-    internal static unsafe std.NativePointerYo* PassPointerAlpha(std.NativePointerYo* argument)
+    internal static unsafe std.NativeLibraryManagerListener* PassNativeLibraryManagerListener(std.NativeLibraryManagerListener* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYn* PassPointerBravo(std.NativePointerYn* argument)
+    internal static unsafe std.NativeLibraryStoreChangeNotifier* PassNativeLibraryStoreChangeNotifier(std.NativeLibraryStoreChangeNotifier* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYm* PassPointerCharlie(std.NativePointerYm* argument)
+    internal static unsafe std.NativeAboutDialogController* PassNativeAboutDialogController(std.NativeAboutDialogController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYl* PassPointerDelta(std.NativePointerYl* argument)
+    internal static unsafe std.NativeSnagitProcessController* PassNativeSnagitProcessController(std.NativeSnagitProcessController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYk* PassPointerEcho(std.NativePointerYk* argument)
+    internal static unsafe std.NativeTimestampCollector* PassNativeTimestampCollector(std.NativeTimestampCollector* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYj* PassPointerFoxtrot(std.NativePointerYj* argument)
+    internal static unsafe std.NativeSharedAppConfigController* PassNativeSharedAppConfigController(std.NativeSharedAppConfigController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYi* PassPointerGolf(std.NativePointerYi* argument)
+    internal static unsafe std.NativeAppUtilsController* PassNativeAppUtilsController(std.NativeAppUtilsController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYh* PassPointerHotel(std.NativePointerYh* argument)
+    internal static unsafe std.NativeIpcNotifyController* PassNativeIpcNotifyController(std.NativeIpcNotifyController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYg* PassPointerIndia(std.NativePointerYg* argument)
+    internal static unsafe std.NativeCrashInNativeController* PassNativeCrashInNativeController(std.NativeCrashInNativeController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYf* PassPointerJuliet(std.NativePointerYf* argument)
+    internal static unsafe std.NativeCrashInInteropController* PassNativeCrashInInteropController(std.NativeCrashInInteropController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYe* PassPointerKilo(std.NativePointerYe* argument)
+    internal static unsafe std.NativeCrashHandlerController* PassNativeCrashHandlerController(std.NativeCrashHandlerController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYd* PassPointerLima(std.NativePointerYd* argument)
+    internal static unsafe std.NativeCaptureRestriction* PassNativeCaptureRestriction(std.NativeCaptureRestriction* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYc* PassPointerMike(std.NativePointerYc* argument)
+    internal static unsafe std.NativeComputerVision* PassNativeComputerVision(std.NativeComputerVision* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYb* PassPointerNovember(std.NativePointerYb* argument)
+    internal static unsafe std.NativeFeatureSwitchController* PassNativeFeatureSwitchController(std.NativeFeatureSwitchController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYa* PassPointerOscar(std.NativePointerYa* argument)
+    internal static unsafe std.NativeFileTypesController* PassNativeFileTypesController(std.NativeFileTypesController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerXz* PassPointerPapa(std.NativePointerXz* argument)
+    internal static unsafe std.NativeIdentityController* PassNativeIdentityController(std.NativeIdentityController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerXy* PassPointerQuebec(std.NativePointerXy* argument)
+    internal static unsafe std.NativeLicensingWrapperController* PassNativeLicensingWrapperController(std.NativeLicensingWrapperController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerXx* PassPointerRomeo(std.NativePointerXx* argument)
+    internal static unsafe std.NativeImageController* PassNativeImageController(std.NativeImageController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerXw* PassPointerSierra(std.NativePointerXw* argument)
+    internal static unsafe std.NativeRegistrationManager* PassNativeRegistrationManager(std.NativeRegistrationManager* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerXv* PassPointerTango(std.NativePointerXv* argument)
+    internal static unsafe std.NativeSignInContextController* PassNativeSignInContextController(std.NativeSignInContextController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativeBuiltInOutputHandler* PassPointerUniform(std.NativeBuiltInOutputHandler* argument)
+    internal static unsafe std.NativeBuiltInOutputHandler* PassNativeBuiltInOutputHandler(std.NativeBuiltInOutputHandler* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativeImportController* PassPointerVictor(std.NativeImportController* argument)
+    internal static unsafe std.NativeImportController* PassNativeImportController(std.NativeImportController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativeOutputController* PassPointerWhiskey(std.NativeOutputController* argument)
+    internal static unsafe std.NativeOutputController* PassNativeOutputController(std.NativeOutputController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerXr* PassPointerXray(std.NativePointerXr* argument)
+    internal static unsafe std.NativeProgramOutputManagerController* PassNativeProgramOutputManagerController(std.NativeProgramOutputManagerController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerXp* PassPointerYankee(std.NativePointerXp* argument)
+    internal static unsafe std.NativeRedirect* PassNativeRedirect(std.NativeRedirect* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerXo* PassPointerZulu(std.NativePointerXo* argument)
+    internal static unsafe std.NativeTrackerbirdController* PassNativeTrackerbirdController(std.NativeTrackerbirdController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerXn* PassPointerOne(std.NativePointerXn* argument)
+    internal static unsafe std.NativeVideoFromImagesController* PassNativeVideoFromImagesController(std.NativeVideoFromImagesController* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativePointerYz* PassPointerTwo(std.NativePointerYz* argument)
+    internal static unsafe std.NativePointerYz* PassNativePointerYz(std.NativePointerYz* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativeHandleBlockYp* PassPointerThree(std.NativeHandleBlockYp* argument)
+    internal static unsafe std.NativeHandleBlockYp* PassNativeHandleBlockYp(std.NativeHandleBlockYp* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativeCellZa* PassPointerFour(std.NativeCellZa* argument)
+    internal static unsafe std.NativeCellZa* PassNativeCellZa(std.NativeCellZa* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.NativeAbzRef* PassPointerFive(std.NativeAbzRef* argument)
+    internal static unsafe std.NativeAbzRef* PassNativeAbzRef(std.NativeAbzRef* argument)
     {
         return argument;
     }
@@ -303,7 +303,7 @@ internal partial class Module1
         return (std.BaseContainer*)previous;
     }
 
-    internal static unsafe std.NativeBlockXq* PassBlockPointerSix(std.NativeBlockXq* argument)
+    internal static unsafe std.NativeProgressBarController* PassBlockPointerSix(std.NativeProgressBarController* argument)
     {
         return argument;
     }
