@@ -1120,7 +1120,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyNativeVideoFromImagesControllerAndFree(NativeVideoFromImagesController* self, uint flags)
     {
-        DestroyVideoFromImagesControllerHolder((AbvHolder*)self);
+        DestroyVideoFromImagesControllerHolder((VideoFromImagesControllerHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1131,7 +1131,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyNativeTrackerbirdControllerAndFree(NativeTrackerbirdController* self, uint flags)
     {
-        DestroyTrackerbirdControllerHolder((AbuHolder*)self);
+        DestroyTrackerbirdControllerHolder((TrackerbirdControllerHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1142,7 +1142,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyNativeRedirectAndFree(NativeRedirect* self, uint flags)
     {
-        DestroyRedirectHolder((AbtHolder*)self);
+        DestroyRedirectHolder((RedirectHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1153,7 +1153,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyNativeProgressBarControllerAndFree(NativeProgressBarController* self, uint flags)
     {
-        DestroyProgressBarControllerHolder((AbwHolder*)self);
+        DestroyProgressBarControllerHolder((ProgressBarControllerHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1164,7 +1164,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyNativeProgramOutputManagerControllerAndFree(NativeProgramOutputManagerController* self, uint flags)
     {
-        DestroyProgramOutputManagerControllerHolder((AbsHolder*)self);
+        DestroyProgramOutputManagerControllerHolder((ProgramOutputManagerControllerHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1175,7 +1175,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyNativeOutputControllerAndFree(NativeOutputController* self, uint flags)
     {
-        DestroyOutputControllerHolder((AbrHolder*)self);
+        DestroyOutputControllerHolder((OutputControllerHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1186,7 +1186,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyNativeImportControllerAndFree(NativeImportController* self, uint flags)
     {
-        DestroyImportControllerHolder((AbqHolder*)self);
+        DestroyImportControllerHolder((ImportControllerHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);
@@ -1197,7 +1197,7 @@ internal partial class Module1
 
     internal unsafe static void* DestroyNativeBuiltInOutputHandlerAndFree(NativeBuiltInOutputHandler* self, uint flags)
     {
-        DestroyBuiltInOutputHandlerHolder((AbpHolder*)self);
+        DestroyBuiltInOutputHandlerHolder((BuiltInOutputHandlerHolder*)self);
         if ((flags & 0x1) != 0)
         {
             delete(self, 16uL);

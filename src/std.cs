@@ -2,56 +2,56 @@ namespace std
 {
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct AbpHolder
+    struct BuiltInOutputHandlerHolder
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct AbqHolder
+    struct ImportControllerHolder
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct AbrHolder
+    struct OutputControllerHolder
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct AbsHolder
+    struct ProgramOutputManagerControllerHolder
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct AbtHolder
+    struct RedirectHolder
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct AbuHolder
+    struct TrackerbirdControllerHolder
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct AbvHolder
+    struct VideoFromImagesControllerHolder
     {
         private long _nativeData;
     }
 
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct AbwHolder
+    struct ProgressBarControllerHolder
     {
         private long _nativeData;
     }

@@ -19,7 +19,7 @@ public class ManagedVideoFromImagesControllerWrapper : SnagitCommonDotNet.VideoF
 
             if (_interface != null)
             {
-                Module1.DestroyVideoFromImagesControllerHolder((std.AbvHolder*)_interface);
+                Module1.DestroyVideoFromImagesControllerHolder((std.VideoFromImagesControllerHolder*)_interface);
                 Module1.delete(_interface, 16ul);
                 _interface = null;
             }
@@ -63,7 +63,7 @@ public class ManagedTrackerbirdControllerWrapper : SnagitCommonDotNet.Trackerbir
 
             if (_interface != null)
             {
-                Module1.DestroyTrackerbirdControllerHolder((std.AbuHolder*)_interface);
+                Module1.DestroyTrackerbirdControllerHolder((std.TrackerbirdControllerHolder*)_interface);
                 Module1.delete(_interface, 16ul);
                 _interface = null;
             }
@@ -107,7 +107,7 @@ public class ManagedRedirectWrapper : SnagitCommonDotNet.Redirect.IRedirect, IDi
 
             if (_interface != null)
             {
-                Module1.DestroyRedirectHolder((std.AbtHolder*)_interface);
+                Module1.DestroyRedirectHolder((std.RedirectHolder*)_interface);
                 Module1.delete(_interface, 16ul);
                 _interface = null;
             }
@@ -151,7 +151,7 @@ public class ManagedProgressBarControllerWrapper : SnagitCommonDotNet.Progress.I
 
             if (_interface != null)
             {
-                Module1.DestroyProgressBarControllerHolder((std.AbwHolder*)_interface);
+                Module1.DestroyProgressBarControllerHolder((std.ProgressBarControllerHolder*)_interface);
                 Module1.delete(_interface, 16ul);
                 _interface = null;
             }
@@ -195,7 +195,7 @@ public class ManagedProgramOutputManagerControllerWrapper : SnagitCommonDotNet.P
 
             if (_interface != null)
             {
-                Module1.DestroyProgramOutputManagerControllerHolder((std.AbsHolder*)_interface);
+                Module1.DestroyProgramOutputManagerControllerHolder((std.ProgramOutputManagerControllerHolder*)_interface);
                 Module1.delete(_interface, 16ul);
                 _interface = null;
             }
@@ -239,7 +239,7 @@ public class ManagedOutputControllerWrapper : SnagitCommonDotNet.Outputs.IOutput
 
             if (_interface != null)
             {
-                Module1.DestroyOutputControllerHolder((std.AbrHolder*)_interface);
+                Module1.DestroyOutputControllerHolder((std.OutputControllerHolder*)_interface);
                 Module1.delete(_interface, 16ul);
                 _interface = null;
             }
@@ -283,7 +283,7 @@ public class ManagedImportControllerWrapper : SnagitCommonDotNet.Outputs.IImport
 
             if (_interface != null)
             {
-                Module1.DestroyImportControllerHolder((std.AbqHolder*)_interface);
+                Module1.DestroyImportControllerHolder((std.ImportControllerHolder*)_interface);
                 Module1.delete(_interface, 16ul);
                 _interface = null;
             }
@@ -327,7 +327,7 @@ public class ManagedBuiltInOutputHandlerWrapper : SnagitCommonDotNet.Outputs.IBu
 
             if (_interface != null)
             {
-                Module1.DestroyBuiltInOutputHandlerHolder((std.AbpHolder*)_interface);
+                Module1.DestroyBuiltInOutputHandlerHolder((std.BuiltInOutputHandlerHolder*)_interface);
                 Module1.delete(_interface, 16ul);
                 _interface = null;
             }

@@ -6,42 +6,42 @@ using SnagitCommonInterop;
 internal partial class Module1
 {
 	// The destructors of the holders that the Managed*Wrapper classes own: each deletes the native controller it holds.
-	internal unsafe static void DestroyVideoFromImagesControllerHolder(std.AbvHolder* holder)
+	internal unsafe static void DestroyVideoFromImagesControllerHolder(std.VideoFromImagesControllerHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void DestroyTrackerbirdControllerHolder(std.AbuHolder* holder)
+	internal unsafe static void DestroyTrackerbirdControllerHolder(std.TrackerbirdControllerHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void DestroyRedirectHolder(std.AbtHolder* holder)
+	internal unsafe static void DestroyRedirectHolder(std.RedirectHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void DestroyProgressBarControllerHolder(std.AbwHolder* holder)
+	internal unsafe static void DestroyProgressBarControllerHolder(std.ProgressBarControllerHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void DestroyProgramOutputManagerControllerHolder(std.AbsHolder* holder)
+	internal unsafe static void DestroyProgramOutputManagerControllerHolder(std.ProgramOutputManagerControllerHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void DestroyOutputControllerHolder(std.AbrHolder* holder)
+	internal unsafe static void DestroyOutputControllerHolder(std.OutputControllerHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void DestroyImportControllerHolder(std.AbqHolder* holder)
+	internal unsafe static void DestroyImportControllerHolder(std.ImportControllerHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}
 
-	internal unsafe static void DestroyBuiltInOutputHandlerHolder(std.AbpHolder* holder)
+	internal unsafe static void DestroyBuiltInOutputHandlerHolder(std.BuiltInOutputHandlerHolder* holder)
 	{
 		DeleteOwned(holder, 8ul);
 	}

@@ -481,37 +481,37 @@ internal unsafe partial class Module1
 
     internal static void DestroyNativeBuiltInOutputHandler(std.NativeBuiltInOutputHandler* target)
     {
-        DestroyAbpHolder((std.AbpHolder*)target);
+        DestroyBuiltInOutputHandlerHolder((std.BuiltInOutputHandlerHolder*)target);
     }
 
     internal static void DestroyNativeImportController(std.NativeImportController* target)
     {
-        DestroyAbqHolder((std.AbqHolder*)target);
+        DestroyImportControllerHolder((std.ImportControllerHolder*)target);
     }
 
     internal static void DestroyNativeOutputController(std.NativeOutputController* target)
     {
-        DestroyAbrHolder((std.AbrHolder*)target);
+        DestroyOutputControllerHolder((std.OutputControllerHolder*)target);
     }
 
     internal static void DestroyNativeProgramOutputManagerController(std.NativeProgramOutputManagerController* target)
     {
-        DestroyAbsHolder((std.AbsHolder*)target);
+        DestroyProgramOutputManagerControllerHolder((std.ProgramOutputManagerControllerHolder*)target);
     }
 
     internal static void DestroyNativeRedirect(std.NativeRedirect* target)
     {
-        DestroyAbtHolder((std.AbtHolder*)target);
+        DestroyRedirectHolder((std.RedirectHolder*)target);
     }
 
     internal static void DestroyNativeTrackerbirdController(std.NativeTrackerbirdController* target)
     {
-        DestroyAbuHolder((std.AbuHolder*)target);
+        DestroyTrackerbirdControllerHolder((std.TrackerbirdControllerHolder*)target);
     }
 
     internal static void DestroyNativeVideoFromImagesController(std.NativeVideoFromImagesController* target)
     {
-        DestroyAbvHolder((std.AbvHolder*)target);
+        DestroyVideoFromImagesControllerHolder((std.VideoFromImagesControllerHolder*)target);
     }
 
     internal static global::Library.LibraryLocation.ILibraryLocation GetLibraryLocation(msclr.InteropBlock02* target)

@@ -95,10 +95,10 @@ public unsafe class ControllerWrapperTests
     public void HolderDestructorDeletesWhatItOwnsAndLeavesItEmpty()
     {
         long* holder = (long*)NewHeldController();
-        Module1.DestroyVideoFromImagesControllerHolder((std.AbvHolder*)holder);
+        Module1.DestroyVideoFromImagesControllerHolder((std.VideoFromImagesControllerHolder*)holder);
         Assert.Equal(0L, holder[0]);
 
-        Module1.DestroyVideoFromImagesControllerHolder((std.AbvHolder*)holder);
+        Module1.DestroyVideoFromImagesControllerHolder((std.VideoFromImagesControllerHolder*)holder);
         Assert.Equal(0L, holder[0]);
         Module1.delete(holder, 16ul);
     }

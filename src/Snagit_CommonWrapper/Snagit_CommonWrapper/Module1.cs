@@ -87,7 +87,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseNativeProgressBarControllerAsBase(std.NativeProgressBarController* block)
     {
-        ReleaseAbwHolder((std.AbwHolder*)block);
+        ReleaseProgressBarControllerHolder((std.ProgressBarControllerHolder*)block);
     }
 
     internal static unsafe void ReleaseYqAsBase(std.NativeBlockYq* block)
@@ -463,42 +463,42 @@ internal partial class Module1
         return (GeneratedClasses.ISignInContextController*)*(long*)handle;
     }
 
-    internal static unsafe GeneratedClasses.IBuiltInOutputHandler* BuiltInOutputHandlerFromHandle(std.AbpHolder* handle)
+    internal static unsafe GeneratedClasses.IBuiltInOutputHandler* BuiltInOutputHandlerFromHandle(std.BuiltInOutputHandlerHolder* handle)
     {
         return (GeneratedClasses.IBuiltInOutputHandler*)*(long*)handle;
     }
 
-    internal static unsafe GeneratedClasses.IImportController* ImportControllerFromHandle(std.AbqHolder* handle)
+    internal static unsafe GeneratedClasses.IImportController* ImportControllerFromHandle(std.ImportControllerHolder* handle)
     {
         return (GeneratedClasses.IImportController*)*(long*)handle;
     }
 
-    internal static unsafe GeneratedClasses.IOutputController* OutputControllerFromHandle(std.AbrHolder* handle)
+    internal static unsafe GeneratedClasses.IOutputController* OutputControllerFromHandle(std.OutputControllerHolder* handle)
     {
         return (GeneratedClasses.IOutputController*)*(long*)handle;
     }
 
-    internal static unsafe GeneratedClasses.IProgramOutputManagerController* ProgramOutputManagerControllerFromHandle(std.AbsHolder* handle)
+    internal static unsafe GeneratedClasses.IProgramOutputManagerController* ProgramOutputManagerControllerFromHandle(std.ProgramOutputManagerControllerHolder* handle)
     {
         return (GeneratedClasses.IProgramOutputManagerController*)*(long*)handle;
     }
 
-    internal static unsafe GeneratedClasses.IProgressBarController* ProgressBarControllerFromHandle(std.AbwHolder* handle)
+    internal static unsafe GeneratedClasses.IProgressBarController* ProgressBarControllerFromHandle(std.ProgressBarControllerHolder* handle)
     {
         return (GeneratedClasses.IProgressBarController*)*(long*)handle;
     }
 
-    internal static unsafe GeneratedClasses.IRedirect* RedirectFromHandle(std.AbtHolder* handle)
+    internal static unsafe GeneratedClasses.IRedirect* RedirectFromHandle(std.RedirectHolder* handle)
     {
         return (GeneratedClasses.IRedirect*)*(long*)handle;
     }
 
-    internal static unsafe GeneratedClasses.ITrackerbirdController* TrackerbirdControllerFromHandle(std.AbuHolder* handle)
+    internal static unsafe GeneratedClasses.ITrackerbirdController* TrackerbirdControllerFromHandle(std.TrackerbirdControllerHolder* handle)
     {
         return (GeneratedClasses.ITrackerbirdController*)*(long*)handle;
     }
 
-    internal static unsafe GeneratedClasses.IVideoFromImagesController* VideoFromImagesControllerFromHandle(std.AbvHolder* handle)
+    internal static unsafe GeneratedClasses.IVideoFromImagesController* VideoFromImagesControllerFromHandle(std.VideoFromImagesControllerHolder* handle)
     {
         return (GeneratedClasses.IVideoFromImagesController*)*(long*)handle;
     }
