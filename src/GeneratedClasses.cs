@@ -559,283 +559,199 @@ namespace GeneratedClasses
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts01
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord01
+    struct AboutDialogControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts02
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord02
+    struct AppUtilsControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts03
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord03
+    struct BuiltInOutputHandlerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts04
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord04
+    struct CaptureRestrictionRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts05
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord05
+    struct ComputerVisionRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts06
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord06
+    struct CrashHandlerControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts07
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord07
+    struct CrashInInteropControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts08
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord08
+    struct CrashInNativeControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts09
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord09
+    struct FeatureSwitchControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts10
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord10
+    struct FileTypesControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts11
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord11
+    struct IpcNotifyControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts12
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord12
+    struct IdentityControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts13
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord13
+    struct ImageControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts14
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord14
+    struct ImportControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts15
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord15
+    struct LibraryManagerListenerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts16
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord16
+    struct LibraryStoreChangeNotifierRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts17
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord17
+    struct LicensingWrapperControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts18
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord18
+    struct OutputControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts19
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord19
+    struct ProgramOutputManagerControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts20
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord20
+    struct ProgressBarControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts21
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord21
+    struct RedirectRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts22
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord22
+    struct RegistrationManagerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts23
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord23
+    struct SharedAppConfigControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts24
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord24
+    struct SignInContextControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts25
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord25
+    struct SnagitProcessControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts26
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord26
+    struct TimestampCollectorRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts27
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord27
+    struct TrackerbirdControllerRecord
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.Layouts28
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
-    struct NativeRecord28
+    struct VideoFromImagesControllerRecord
     {
         private long _nativeData;
     }

@@ -790,169 +790,169 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken1(GeneratedClasses.Layouts28.NativeRecord28* _Arg)
+    internal static unsafe bool IsValidToken1(GeneratedClasses.VideoFromImagesControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken2(GeneratedClasses.Layouts27.NativeRecord27* _Arg)
+    internal static unsafe bool IsValidToken2(GeneratedClasses.TrackerbirdControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken3(GeneratedClasses.Layouts21.NativeRecord21* _Arg)
+    internal static unsafe bool IsValidToken3(GeneratedClasses.RedirectRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken4(GeneratedClasses.Layouts20.NativeRecord20* _Arg)
+    internal static unsafe bool IsValidToken4(GeneratedClasses.ProgressBarControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken5(GeneratedClasses.Layouts19.NativeRecord19* _Arg)
+    internal static unsafe bool IsValidToken5(GeneratedClasses.ProgramOutputManagerControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken6(GeneratedClasses.Layouts18.NativeRecord18* _Arg)
+    internal static unsafe bool IsValidToken6(GeneratedClasses.OutputControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken7(GeneratedClasses.Layouts14.NativeRecord14* _Arg)
+    internal static unsafe bool IsValidToken7(GeneratedClasses.ImportControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken8(GeneratedClasses.Layouts03.NativeRecord03* _Arg)
+    internal static unsafe bool IsValidToken8(GeneratedClasses.BuiltInOutputHandlerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken9(GeneratedClasses.Layouts24.NativeRecord24* _Arg)
+    internal static unsafe bool IsValidToken9(GeneratedClasses.SignInContextControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken10(GeneratedClasses.Layouts22.NativeRecord22* _Arg)
+    internal static unsafe bool IsValidToken10(GeneratedClasses.RegistrationManagerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken11(GeneratedClasses.Layouts13.NativeRecord13* _Arg)
+    internal static unsafe bool IsValidToken11(GeneratedClasses.ImageControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken12(GeneratedClasses.Layouts17.NativeRecord17* _Arg)
+    internal static unsafe bool IsValidToken12(GeneratedClasses.LicensingWrapperControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken13(GeneratedClasses.Layouts12.NativeRecord12* _Arg)
+    internal static unsafe bool IsValidToken13(GeneratedClasses.IdentityControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken14(GeneratedClasses.Layouts10.NativeRecord10* _Arg)
+    internal static unsafe bool IsValidToken14(GeneratedClasses.FileTypesControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken15(GeneratedClasses.Layouts09.NativeRecord09* _Arg)
+    internal static unsafe bool IsValidToken15(GeneratedClasses.FeatureSwitchControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken16(GeneratedClasses.Layouts05.NativeRecord05* _Arg)
+    internal static unsafe bool IsValidToken16(GeneratedClasses.ComputerVisionRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken17(GeneratedClasses.Layouts04.NativeRecord04* _Arg)
+    internal static unsafe bool IsValidToken17(GeneratedClasses.CaptureRestrictionRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken18(GeneratedClasses.Layouts06.NativeRecord06* _Arg)
+    internal static unsafe bool IsValidToken18(GeneratedClasses.CrashHandlerControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken19(GeneratedClasses.Layouts07.NativeRecord07* _Arg)
+    internal static unsafe bool IsValidToken19(GeneratedClasses.CrashInInteropControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken20(GeneratedClasses.Layouts08.NativeRecord08* _Arg)
+    internal static unsafe bool IsValidToken20(GeneratedClasses.CrashInNativeControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken21(GeneratedClasses.Layouts11.NativeRecord11* _Arg)
+    internal static unsafe bool IsValidToken21(GeneratedClasses.IpcNotifyControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken22(GeneratedClasses.Layouts02.NativeRecord02* _Arg)
+    internal static unsafe bool IsValidToken22(GeneratedClasses.AppUtilsControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken23(GeneratedClasses.Layouts23.NativeRecord23* _Arg)
+    internal static unsafe bool IsValidToken23(GeneratedClasses.SharedAppConfigControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken24(GeneratedClasses.Layouts26.NativeRecord26* _Arg)
+    internal static unsafe bool IsValidToken24(GeneratedClasses.TimestampCollectorRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken25(GeneratedClasses.Layouts25.NativeRecord25* _Arg)
+    internal static unsafe bool IsValidToken25(GeneratedClasses.SnagitProcessControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken26(GeneratedClasses.Layouts01.NativeRecord01* _Arg)
+    internal static unsafe bool IsValidToken26(GeneratedClasses.AboutDialogControllerRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken27(GeneratedClasses.Layouts16.NativeRecord16* _Arg)
+    internal static unsafe bool IsValidToken27(GeneratedClasses.LibraryStoreChangeNotifierRecord* _Arg)
     {
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidToken28(GeneratedClasses.Layouts15.NativeRecord15* _Arg)
+    internal static unsafe bool IsValidToken28(GeneratedClasses.LibraryManagerListenerRecord* _Arg)
     {
         return true;
     }

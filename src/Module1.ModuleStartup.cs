@@ -9,112 +9,112 @@ using c;
 
 internal partial class Module1
 {
-	internal unsafe static GeneratedClasses.Layouts02.NativeRecord02* AsAlc(GeneratedClasses.Layouts02.NativeRecord02* _Arg)
+	internal unsafe static GeneratedClasses.AppUtilsControllerRecord* AsAlc(GeneratedClasses.AppUtilsControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts11.NativeRecord11* AsAkv(GeneratedClasses.Layouts11.NativeRecord11* _Arg)
+	internal unsafe static GeneratedClasses.IpcNotifyControllerRecord* AsAkv(GeneratedClasses.IpcNotifyControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts08.NativeRecord08* AsAks(GeneratedClasses.Layouts08.NativeRecord08* _Arg)
+	internal unsafe static GeneratedClasses.CrashInNativeControllerRecord* AsAks(GeneratedClasses.CrashInNativeControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts07.NativeRecord07* AsAkp(GeneratedClasses.Layouts07.NativeRecord07* _Arg)
+	internal unsafe static GeneratedClasses.CrashInInteropControllerRecord* AsAkp(GeneratedClasses.CrashInInteropControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts06.NativeRecord06* AsAkm(GeneratedClasses.Layouts06.NativeRecord06* _Arg)
+	internal unsafe static GeneratedClasses.CrashHandlerControllerRecord* AsAkm(GeneratedClasses.CrashHandlerControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts04.NativeRecord04* AsAkj(GeneratedClasses.Layouts04.NativeRecord04* _Arg)
+	internal unsafe static GeneratedClasses.CaptureRestrictionRecord* AsAkj(GeneratedClasses.CaptureRestrictionRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts05.NativeRecord05* AsAkc(GeneratedClasses.Layouts05.NativeRecord05* _Arg)
+	internal unsafe static GeneratedClasses.ComputerVisionRecord* AsAkc(GeneratedClasses.ComputerVisionRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts09.NativeRecord09* AsAjz(GeneratedClasses.Layouts09.NativeRecord09* _Arg)
+	internal unsafe static GeneratedClasses.FeatureSwitchControllerRecord* AsAjz(GeneratedClasses.FeatureSwitchControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts10.NativeRecord10* AsAju(GeneratedClasses.Layouts10.NativeRecord10* _Arg)
+	internal unsafe static GeneratedClasses.FileTypesControllerRecord* AsAju(GeneratedClasses.FileTypesControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts12.NativeRecord12* AsAjp(GeneratedClasses.Layouts12.NativeRecord12* _Arg)
+	internal unsafe static GeneratedClasses.IdentityControllerRecord* AsAjp(GeneratedClasses.IdentityControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts17.NativeRecord17* AsAjg(GeneratedClasses.Layouts17.NativeRecord17* _Arg)
+	internal unsafe static GeneratedClasses.LicensingWrapperControllerRecord* AsAjg(GeneratedClasses.LicensingWrapperControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts13.NativeRecord13* AsAiz(GeneratedClasses.Layouts13.NativeRecord13* _Arg)
+	internal unsafe static GeneratedClasses.ImageControllerRecord* AsAiz(GeneratedClasses.ImageControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts22.NativeRecord22* AsAiw(GeneratedClasses.Layouts22.NativeRecord22* _Arg)
+	internal unsafe static GeneratedClasses.RegistrationManagerRecord* AsAiw(GeneratedClasses.RegistrationManagerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts24.NativeRecord24* AsAij(GeneratedClasses.Layouts24.NativeRecord24* _Arg)
+	internal unsafe static GeneratedClasses.SignInContextControllerRecord* AsAij(GeneratedClasses.SignInContextControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts03.NativeRecord03* AsAig(GeneratedClasses.Layouts03.NativeRecord03* _Arg)
+	internal unsafe static GeneratedClasses.BuiltInOutputHandlerRecord* AsAig(GeneratedClasses.BuiltInOutputHandlerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts14.NativeRecord14* AsAid(GeneratedClasses.Layouts14.NativeRecord14* _Arg)
+	internal unsafe static GeneratedClasses.ImportControllerRecord* AsAid(GeneratedClasses.ImportControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts18.NativeRecord18* AsAhy(GeneratedClasses.Layouts18.NativeRecord18* _Arg)
+	internal unsafe static GeneratedClasses.OutputControllerRecord* AsAhy(GeneratedClasses.OutputControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts19.NativeRecord19* AsAht(GeneratedClasses.Layouts19.NativeRecord19* _Arg)
+	internal unsafe static GeneratedClasses.ProgramOutputManagerControllerRecord* AsAht(GeneratedClasses.ProgramOutputManagerControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts20.NativeRecord20* AsAho(GeneratedClasses.Layouts20.NativeRecord20* _Arg)
+	internal unsafe static GeneratedClasses.ProgressBarControllerRecord* AsAho(GeneratedClasses.ProgressBarControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts21.NativeRecord21* AsAhl(GeneratedClasses.Layouts21.NativeRecord21* _Arg)
+	internal unsafe static GeneratedClasses.RedirectRecord* AsAhl(GeneratedClasses.RedirectRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts27.NativeRecord27* AsAhc(GeneratedClasses.Layouts27.NativeRecord27* _Arg)
+	internal unsafe static GeneratedClasses.TrackerbirdControllerRecord* AsAhc(GeneratedClasses.TrackerbirdControllerRecord* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static GeneratedClasses.Layouts28.NativeRecord28* AsAgv(GeneratedClasses.Layouts28.NativeRecord28* _Arg)
+	internal unsafe static GeneratedClasses.VideoFromImagesControllerRecord* AsAgv(GeneratedClasses.VideoFromImagesControllerRecord* _Arg)
 	{
 		return _Arg;
 	}

@@ -431,7 +431,7 @@ internal partial class Module1
 		return V;
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts28.NativeRecord28* BindVideoFromImagesController(global::GeneratedClasses.Layouts28.NativeRecord28* node, std.NativeVideoFromImagesController* instance)
+	internal unsafe static global::GeneratedClasses.VideoFromImagesControllerRecord* BindVideoFromImagesController(global::GeneratedClasses.VideoFromImagesControllerRecord* node, std.NativeVideoFromImagesController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -441,7 +441,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts27.NativeRecord27* BindTrackerbirdController(global::GeneratedClasses.Layouts27.NativeRecord27* node, std.NativeTrackerbirdController* instance)
+	internal unsafe static global::GeneratedClasses.TrackerbirdControllerRecord* BindTrackerbirdController(global::GeneratedClasses.TrackerbirdControllerRecord* node, std.NativeTrackerbirdController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -451,7 +451,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts21.NativeRecord21* BindRedirect(global::GeneratedClasses.Layouts21.NativeRecord21* node, std.NativeRedirect* instance)
+	internal unsafe static global::GeneratedClasses.RedirectRecord* BindRedirect(global::GeneratedClasses.RedirectRecord* node, std.NativeRedirect* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -461,7 +461,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts20.NativeRecord20* BindProgressBarController(global::GeneratedClasses.Layouts20.NativeRecord20* node, std.NativeProgressBarController* instance)
+	internal unsafe static global::GeneratedClasses.ProgressBarControllerRecord* BindProgressBarController(global::GeneratedClasses.ProgressBarControllerRecord* node, std.NativeProgressBarController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -471,7 +471,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts19.NativeRecord19* BindProgramOutputManagerController(global::GeneratedClasses.Layouts19.NativeRecord19* node, std.NativeProgramOutputManagerController* instance)
+	internal unsafe static global::GeneratedClasses.ProgramOutputManagerControllerRecord* BindProgramOutputManagerController(global::GeneratedClasses.ProgramOutputManagerControllerRecord* node, std.NativeProgramOutputManagerController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -481,7 +481,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts18.NativeRecord18* BindOutputController(global::GeneratedClasses.Layouts18.NativeRecord18* node, std.NativeOutputController* instance)
+	internal unsafe static global::GeneratedClasses.OutputControllerRecord* BindOutputController(global::GeneratedClasses.OutputControllerRecord* node, std.NativeOutputController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -491,7 +491,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts14.NativeRecord14* BindImportController(global::GeneratedClasses.Layouts14.NativeRecord14* node, std.NativeImportController* instance)
+	internal unsafe static global::GeneratedClasses.ImportControllerRecord* BindImportController(global::GeneratedClasses.ImportControllerRecord* node, std.NativeImportController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -501,7 +501,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts03.NativeRecord03* BindBuiltInOutputHandler(global::GeneratedClasses.Layouts03.NativeRecord03* node, std.NativeBuiltInOutputHandler* instance)
+	internal unsafe static global::GeneratedClasses.BuiltInOutputHandlerRecord* BindBuiltInOutputHandler(global::GeneratedClasses.BuiltInOutputHandlerRecord* node, std.NativeBuiltInOutputHandler* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -511,7 +511,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts24.NativeRecord24* BindSignInContextController(global::GeneratedClasses.Layouts24.NativeRecord24* node, std.NativeSignInContextController* instance)
+	internal unsafe static global::GeneratedClasses.SignInContextControllerRecord* BindSignInContextController(global::GeneratedClasses.SignInContextControllerRecord* node, std.NativeSignInContextController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -521,7 +521,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts22.NativeRecord22* BindRegistrationManager(global::GeneratedClasses.Layouts22.NativeRecord22* node, std.NativeRegistrationManager* instance)
+	internal unsafe static global::GeneratedClasses.RegistrationManagerRecord* BindRegistrationManager(global::GeneratedClasses.RegistrationManagerRecord* node, std.NativeRegistrationManager* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -531,7 +531,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts13.NativeRecord13* BindImageController(global::GeneratedClasses.Layouts13.NativeRecord13* node, std.NativeImageController* instance)
+	internal unsafe static global::GeneratedClasses.ImageControllerRecord* BindImageController(global::GeneratedClasses.ImageControllerRecord* node, std.NativeImageController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -541,7 +541,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts17.NativeRecord17* BindLicensingWrapperController(global::GeneratedClasses.Layouts17.NativeRecord17* node, std.NativeLicensingWrapperController* instance)
+	internal unsafe static global::GeneratedClasses.LicensingWrapperControllerRecord* BindLicensingWrapperController(global::GeneratedClasses.LicensingWrapperControllerRecord* node, std.NativeLicensingWrapperController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -551,7 +551,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts12.NativeRecord12* BindIdentityController(global::GeneratedClasses.Layouts12.NativeRecord12* node, std.NativeIdentityController* instance)
+	internal unsafe static global::GeneratedClasses.IdentityControllerRecord* BindIdentityController(global::GeneratedClasses.IdentityControllerRecord* node, std.NativeIdentityController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -561,7 +561,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts10.NativeRecord10* BindFileTypesController(global::GeneratedClasses.Layouts10.NativeRecord10* node, std.NativeFileTypesController* instance)
+	internal unsafe static global::GeneratedClasses.FileTypesControllerRecord* BindFileTypesController(global::GeneratedClasses.FileTypesControllerRecord* node, std.NativeFileTypesController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -571,7 +571,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts09.NativeRecord09* BindFeatureSwitchController(global::GeneratedClasses.Layouts09.NativeRecord09* node, std.NativeFeatureSwitchController* instance)
+	internal unsafe static global::GeneratedClasses.FeatureSwitchControllerRecord* BindFeatureSwitchController(global::GeneratedClasses.FeatureSwitchControllerRecord* node, std.NativeFeatureSwitchController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -581,7 +581,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts05.NativeRecord05* BindComputerVision(global::GeneratedClasses.Layouts05.NativeRecord05* node, std.NativeComputerVision* instance)
+	internal unsafe static global::GeneratedClasses.ComputerVisionRecord* BindComputerVision(global::GeneratedClasses.ComputerVisionRecord* node, std.NativeComputerVision* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -591,7 +591,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts04.NativeRecord04* BindCaptureRestriction(global::GeneratedClasses.Layouts04.NativeRecord04* node, std.NativeCaptureRestriction* instance)
+	internal unsafe static global::GeneratedClasses.CaptureRestrictionRecord* BindCaptureRestriction(global::GeneratedClasses.CaptureRestrictionRecord* node, std.NativeCaptureRestriction* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -601,7 +601,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts06.NativeRecord06* BindCrashHandlerController(global::GeneratedClasses.Layouts06.NativeRecord06* node, std.NativeCrashHandlerController* instance)
+	internal unsafe static global::GeneratedClasses.CrashHandlerControllerRecord* BindCrashHandlerController(global::GeneratedClasses.CrashHandlerControllerRecord* node, std.NativeCrashHandlerController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -611,7 +611,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts07.NativeRecord07* BindCrashInInteropController(global::GeneratedClasses.Layouts07.NativeRecord07* node, std.NativeCrashInInteropController* instance)
+	internal unsafe static global::GeneratedClasses.CrashInInteropControllerRecord* BindCrashInInteropController(global::GeneratedClasses.CrashInInteropControllerRecord* node, std.NativeCrashInInteropController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -621,7 +621,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts08.NativeRecord08* BindCrashInNativeController(global::GeneratedClasses.Layouts08.NativeRecord08* node, std.NativeCrashInNativeController* instance)
+	internal unsafe static global::GeneratedClasses.CrashInNativeControllerRecord* BindCrashInNativeController(global::GeneratedClasses.CrashInNativeControllerRecord* node, std.NativeCrashInNativeController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -631,7 +631,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts11.NativeRecord11* BindIpcNotifyController(global::GeneratedClasses.Layouts11.NativeRecord11* node, std.NativeIpcNotifyController* instance)
+	internal unsafe static global::GeneratedClasses.IpcNotifyControllerRecord* BindIpcNotifyController(global::GeneratedClasses.IpcNotifyControllerRecord* node, std.NativeIpcNotifyController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -641,7 +641,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts02.NativeRecord02* BindAppUtilsController(global::GeneratedClasses.Layouts02.NativeRecord02* node, std.NativeAppUtilsController* instance)
+	internal unsafe static global::GeneratedClasses.AppUtilsControllerRecord* BindAppUtilsController(global::GeneratedClasses.AppUtilsControllerRecord* node, std.NativeAppUtilsController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -651,7 +651,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts23.NativeRecord23* BindSharedAppConfigController(global::GeneratedClasses.Layouts23.NativeRecord23* node, std.NativeSharedAppConfigController* instance)
+	internal unsafe static global::GeneratedClasses.SharedAppConfigControllerRecord* BindSharedAppConfigController(global::GeneratedClasses.SharedAppConfigControllerRecord* node, std.NativeSharedAppConfigController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -661,7 +661,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts26.NativeRecord26* BindTimestampCollector(global::GeneratedClasses.Layouts26.NativeRecord26* node, std.NativeTimestampCollector* instance)
+	internal unsafe static global::GeneratedClasses.TimestampCollectorRecord* BindTimestampCollector(global::GeneratedClasses.TimestampCollectorRecord* node, std.NativeTimestampCollector* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -671,7 +671,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts25.NativeRecord25* BindSnagitProcessController(global::GeneratedClasses.Layouts25.NativeRecord25* node, std.NativeSnagitProcessController* instance)
+	internal unsafe static global::GeneratedClasses.SnagitProcessControllerRecord* BindSnagitProcessController(global::GeneratedClasses.SnagitProcessControllerRecord* node, std.NativeSnagitProcessController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -681,7 +681,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts01.NativeRecord01* BindAboutDialogController(global::GeneratedClasses.Layouts01.NativeRecord01* node, std.NativeAboutDialogController* instance)
+	internal unsafe static global::GeneratedClasses.AboutDialogControllerRecord* BindAboutDialogController(global::GeneratedClasses.AboutDialogControllerRecord* node, std.NativeAboutDialogController* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -691,7 +691,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts16.NativeRecord16* BindLibraryStoreChangeNotifier(global::GeneratedClasses.Layouts16.NativeRecord16* node, std.NativeLibraryStoreChangeNotifier* instance)
+	internal unsafe static global::GeneratedClasses.LibraryStoreChangeNotifierRecord* BindLibraryStoreChangeNotifier(global::GeneratedClasses.LibraryStoreChangeNotifierRecord* node, std.NativeLibraryStoreChangeNotifier* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
@@ -701,7 +701,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static global::GeneratedClasses.Layouts15.NativeRecord15* BindLibraryManagerListener(global::GeneratedClasses.Layouts15.NativeRecord15* node, std.NativeLibraryManagerListener* instance)
+	internal unsafe static global::GeneratedClasses.LibraryManagerListenerRecord* BindLibraryManagerListener(global::GeneratedClasses.LibraryManagerListenerRecord* node, std.NativeLibraryManagerListener* instance)
 	{
 		*(long*)node = (long)instance;
 		return node;
