@@ -202,9 +202,7 @@ internal partial class Module1
             ThrowBadArrayNewLength();
         }
 
-        ulong _Size = _Count * 32ul;
-
-        return _Size;
+        return _Count * 32ul;
     }
 
     internal static unsafe void DestroyAal(std.NativeRecordCell16* item) {
