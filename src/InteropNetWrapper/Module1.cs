@@ -416,17 +416,17 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static std.DirectionAllocator* ReturnSameFl(std.DirectionAllocator* V)
+	internal unsafe static std.DirectionAllocator* ReturnSameDirectionAllocator(std.DirectionAllocator* V)
 	{
 		return V;
 	}
 
-	internal unsafe static std.FoAllocator* ReturnSameFn(std.FoAllocator* V)
+	internal unsafe static std.FoAllocator* ReturnSameFoAllocator(std.FoAllocator* V)
 	{
 		return V;
 	}
 
-	internal unsafe static std.FrAllocator* ReturnSameFq(std.FrAllocator* V)
+	internal unsafe static std.FrAllocator* ReturnSameFrAllocator(std.FrAllocator* V)
 	{
 		return V;
 	}
