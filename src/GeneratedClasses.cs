@@ -755,280 +755,196 @@ namespace GeneratedClasses
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.ai.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct AboutDialogControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.ak.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct AppUtilsControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.am.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct BuiltInOutputHandlerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.ao.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct CaptureRestrictionNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.aq.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct ComputerVisionNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.at.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct CrashHandlerControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.av.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct CrashInInteropControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.ax.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct CrashInNativeControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.az.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct FeatureSwitchControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bb.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct FileTypesControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bd.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct IpcNotifyControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bf.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct IdentityControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bh.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct ImageControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bj.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct ImportControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bl.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct LibraryManagerListenerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bn.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct LibraryStoreChangeNotifierNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bp.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct LicensingWrapperControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.br.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct OutputControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bt.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct ProgramOutputManagerControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bv.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct ProgressBarControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.bx.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct RedirectNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.ca.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct RegistrationManagerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.cc.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct SharedAppConfigControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.ce.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct SignInContextControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.cg.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct SnagitProcessControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.ci.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct TimestampCollectorNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.ck.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct TrackerbirdControllerNode
     {
         private long _nativeData;
     }
-}
 
-namespace GeneratedClasses.cm.__l2
-{
     [System.Runtime.CompilerServices.NativeCppClassAttribute()]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Size=8)]
     struct VideoFromImagesControllerNode

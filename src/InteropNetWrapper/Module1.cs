@@ -437,7 +437,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpVideoFromImagesBinding(global::GeneratedClasses.cm.__l2.VideoFromImagesControllerNode* node, global::GeneratedClasses.IVideoFromImagesController* controller)
+	internal unsafe static void NoOpVideoFromImagesBinding(global::GeneratedClasses.VideoFromImagesControllerNode* node, global::GeneratedClasses.IVideoFromImagesController* controller)
 	{
 	}
 
@@ -447,7 +447,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpTrackerbirdBinding(global::GeneratedClasses.ck.__l2.TrackerbirdControllerNode* node, global::GeneratedClasses.ITrackerbirdController* controller)
+	internal unsafe static void NoOpTrackerbirdBinding(global::GeneratedClasses.TrackerbirdControllerNode* node, global::GeneratedClasses.ITrackerbirdController* controller)
 	{
 	}
 
@@ -457,7 +457,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpRedirectBinding(global::GeneratedClasses.bx.__l2.RedirectNode* node, global::GeneratedClasses.IRedirect* controller)
+	internal unsafe static void NoOpRedirectBinding(global::GeneratedClasses.RedirectNode* node, global::GeneratedClasses.IRedirect* controller)
 	{
 	}
 
@@ -467,7 +467,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpProgressBarBinding(global::GeneratedClasses.bv.__l2.ProgressBarControllerNode* node, global::GeneratedClasses.IProgressBarController* controller)
+	internal unsafe static void NoOpProgressBarBinding(global::GeneratedClasses.ProgressBarControllerNode* node, global::GeneratedClasses.IProgressBarController* controller)
 	{
 	}
 
@@ -477,7 +477,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpProgramOutputManagerBinding(global::GeneratedClasses.bt.__l2.ProgramOutputManagerControllerNode* node, global::GeneratedClasses.IProgramOutputManagerController* controller)
+	internal unsafe static void NoOpProgramOutputManagerBinding(global::GeneratedClasses.ProgramOutputManagerControllerNode* node, global::GeneratedClasses.IProgramOutputManagerController* controller)
 	{
 	}
 
@@ -487,7 +487,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpOutputBinding(global::GeneratedClasses.br.__l2.OutputControllerNode* node, global::GeneratedClasses.IOutputController* controller)
+	internal unsafe static void NoOpOutputBinding(global::GeneratedClasses.OutputControllerNode* node, global::GeneratedClasses.IOutputController* controller)
 	{
 	}
 
@@ -497,7 +497,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpImportBinding(global::GeneratedClasses.bj.__l2.ImportControllerNode* node, global::GeneratedClasses.IImportController* controller)
+	internal unsafe static void NoOpImportBinding(global::GeneratedClasses.ImportControllerNode* node, global::GeneratedClasses.IImportController* controller)
 	{
 	}
 
@@ -507,7 +507,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpBuiltInOutputBinding(global::GeneratedClasses.am.__l2.BuiltInOutputHandlerNode* node, global::GeneratedClasses.IBuiltInOutputHandler* controller)
+	internal unsafe static void NoOpBuiltInOutputBinding(global::GeneratedClasses.BuiltInOutputHandlerNode* node, global::GeneratedClasses.IBuiltInOutputHandler* controller)
 	{
 	}
 
@@ -517,7 +517,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpSignInContextBinding(global::GeneratedClasses.ce.__l2.SignInContextControllerNode* node, global::GeneratedClasses.ISignInContextController* controller)
+	internal unsafe static void NoOpSignInContextBinding(global::GeneratedClasses.SignInContextControllerNode* node, global::GeneratedClasses.ISignInContextController* controller)
 	{
 	}
 
@@ -527,7 +527,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpRegistrationBinding(global::GeneratedClasses.ca.__l2.RegistrationManagerNode* node, global::GeneratedClasses.IRegistrationManager* controller)
+	internal unsafe static void NoOpRegistrationBinding(global::GeneratedClasses.RegistrationManagerNode* node, global::GeneratedClasses.IRegistrationManager* controller)
 	{
 	}
 
@@ -537,7 +537,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpImageBinding(global::GeneratedClasses.bh.__l2.ImageControllerNode* node, global::GeneratedClasses.IImageController* controller)
+	internal unsafe static void NoOpImageBinding(global::GeneratedClasses.ImageControllerNode* node, global::GeneratedClasses.IImageController* controller)
 	{
 	}
 
@@ -547,7 +547,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpLicensingWrapperBinding(global::GeneratedClasses.bp.__l2.LicensingWrapperControllerNode* node, global::GeneratedClasses.ILicensingWrapperController* controller)
+	internal unsafe static void NoOpLicensingWrapperBinding(global::GeneratedClasses.LicensingWrapperControllerNode* node, global::GeneratedClasses.ILicensingWrapperController* controller)
 	{
 	}
 
@@ -557,7 +557,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpIdentityBinding(global::GeneratedClasses.bf.__l2.IdentityControllerNode* node, global::GeneratedClasses.IIdentityController* controller)
+	internal unsafe static void NoOpIdentityBinding(global::GeneratedClasses.IdentityControllerNode* node, global::GeneratedClasses.IIdentityController* controller)
 	{
 	}
 
@@ -567,7 +567,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpFileTypesBinding(global::GeneratedClasses.bb.__l2.FileTypesControllerNode* node, global::GeneratedClasses.IFileTypesController* controller)
+	internal unsafe static void NoOpFileTypesBinding(global::GeneratedClasses.FileTypesControllerNode* node, global::GeneratedClasses.IFileTypesController* controller)
 	{
 	}
 
@@ -577,7 +577,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpFeatureSwitchBinding(global::GeneratedClasses.az.__l2.FeatureSwitchControllerNode* node, global::GeneratedClasses.IFeatureSwitchController* controller)
+	internal unsafe static void NoOpFeatureSwitchBinding(global::GeneratedClasses.FeatureSwitchControllerNode* node, global::GeneratedClasses.IFeatureSwitchController* controller)
 	{
 	}
 
@@ -587,7 +587,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpComputerVisionBinding(global::GeneratedClasses.aq.__l2.ComputerVisionNode* node, global::GeneratedClasses.IComputerVision* controller)
+	internal unsafe static void NoOpComputerVisionBinding(global::GeneratedClasses.ComputerVisionNode* node, global::GeneratedClasses.IComputerVision* controller)
 	{
 	}
 
@@ -597,7 +597,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpCaptureRestrictionBinding(global::GeneratedClasses.ao.__l2.CaptureRestrictionNode* node, global::GeneratedClasses.ICaptureRestriction* controller)
+	internal unsafe static void NoOpCaptureRestrictionBinding(global::GeneratedClasses.CaptureRestrictionNode* node, global::GeneratedClasses.ICaptureRestriction* controller)
 	{
 	}
 
@@ -607,7 +607,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpCrashHandlerBinding(global::GeneratedClasses.at.__l2.CrashHandlerControllerNode* node, global::GeneratedClasses.ICrashHandlerController* controller)
+	internal unsafe static void NoOpCrashHandlerBinding(global::GeneratedClasses.CrashHandlerControllerNode* node, global::GeneratedClasses.ICrashHandlerController* controller)
 	{
 	}
 
@@ -617,7 +617,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpCrashInInteropBinding(global::GeneratedClasses.av.__l2.CrashInInteropControllerNode* node, global::GeneratedClasses.ICrashInInteropController* controller)
+	internal unsafe static void NoOpCrashInInteropBinding(global::GeneratedClasses.CrashInInteropControllerNode* node, global::GeneratedClasses.ICrashInInteropController* controller)
 	{
 	}
 
@@ -627,7 +627,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpCrashInNativeBinding(global::GeneratedClasses.ax.__l2.CrashInNativeControllerNode* node, global::GeneratedClasses.ICrashInNativeController* controller)
+	internal unsafe static void NoOpCrashInNativeBinding(global::GeneratedClasses.CrashInNativeControllerNode* node, global::GeneratedClasses.ICrashInNativeController* controller)
 	{
 	}
 
@@ -637,7 +637,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpIpcNotifyBinding(global::GeneratedClasses.bd.__l2.IpcNotifyControllerNode* node, global::GeneratedClasses.IIPCNotifyController* controller)
+	internal unsafe static void NoOpIpcNotifyBinding(global::GeneratedClasses.IpcNotifyControllerNode* node, global::GeneratedClasses.IIPCNotifyController* controller)
 	{
 	}
 
@@ -647,7 +647,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpAppUtilsBinding(global::GeneratedClasses.ak.__l2.AppUtilsControllerNode* node, global::GeneratedClasses.IAppUtilsController* controller)
+	internal unsafe static void NoOpAppUtilsBinding(global::GeneratedClasses.AppUtilsControllerNode* node, global::GeneratedClasses.IAppUtilsController* controller)
 	{
 	}
 
@@ -657,7 +657,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpSharedAppConfigBinding(global::GeneratedClasses.cc.__l2.SharedAppConfigControllerNode* node, global::GeneratedClasses.ISharedAppConfigController* controller)
+	internal unsafe static void NoOpSharedAppConfigBinding(global::GeneratedClasses.SharedAppConfigControllerNode* node, global::GeneratedClasses.ISharedAppConfigController* controller)
 	{
 	}
 
@@ -667,7 +667,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpTimestampCollectorBinding(global::GeneratedClasses.ci.__l2.TimestampCollectorNode* node, global::GeneratedClasses.ITimestampCollector* controller)
+	internal unsafe static void NoOpTimestampCollectorBinding(global::GeneratedClasses.TimestampCollectorNode* node, global::GeneratedClasses.ITimestampCollector* controller)
 	{
 	}
 
@@ -677,7 +677,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpSnagitProcessBinding(global::GeneratedClasses.cg.__l2.SnagitProcessControllerNode* node, global::GeneratedClasses.ISnagitProcessController* controller)
+	internal unsafe static void NoOpSnagitProcessBinding(global::GeneratedClasses.SnagitProcessControllerNode* node, global::GeneratedClasses.ISnagitProcessController* controller)
 	{
 	}
 
@@ -687,7 +687,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpAboutDialogBinding(global::GeneratedClasses.ai.__l2.AboutDialogControllerNode* node, global::GeneratedClasses.IAboutDialogController* controller)
+	internal unsafe static void NoOpAboutDialogBinding(global::GeneratedClasses.AboutDialogControllerNode* node, global::GeneratedClasses.IAboutDialogController* controller)
 	{
 	}
 
@@ -697,7 +697,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpLibraryStoreChangeBinding(global::GeneratedClasses.bn.__l2.LibraryStoreChangeNotifierNode* node, global::GeneratedClasses.ILibraryStoreChangeNotifier* controller)
+	internal unsafe static void NoOpLibraryStoreChangeBinding(global::GeneratedClasses.LibraryStoreChangeNotifierNode* node, global::GeneratedClasses.ILibraryStoreChangeNotifier* controller)
 	{
 	}
 
@@ -707,7 +707,7 @@ internal partial class Module1
 		return node;
 	}
 
-	internal unsafe static void NoOpLibraryManagerListenerBinding(global::GeneratedClasses.bl.__l2.LibraryManagerListenerNode* node, global::GeneratedClasses.ILibraryManagerListener* controller)
+	internal unsafe static void NoOpLibraryManagerListenerBinding(global::GeneratedClasses.LibraryManagerListenerNode* node, global::GeneratedClasses.ILibraryManagerListener* controller)
 	{
 	}
 

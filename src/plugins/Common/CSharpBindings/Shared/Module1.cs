@@ -78,309 +78,309 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal unsafe static GeneratedClasses.bl.__l2.LibraryManagerListenerNode* PassLibraryManagerListenerNode(GeneratedClasses.bl.__l2.LibraryManagerListenerNode* _Val)
+    internal unsafe static GeneratedClasses.LibraryManagerListenerNode* PassLibraryManagerListenerNode(GeneratedClasses.LibraryManagerListenerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock025* BuildLibraryManagerListenerWrapper(LayoutBlock025* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bl.__l2.LibraryManagerListenerNode* _Val1, GeneratedClasses.ILibraryManagerListener** h)
+    internal unsafe static LayoutBlock025* BuildLibraryManagerListenerWrapper(LayoutBlock025* b, _One_then_variadic_args_t __arg0, GeneratedClasses.LibraryManagerListenerNode* _Val1, GeneratedClasses.ILibraryManagerListener** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bn.__l2.LibraryStoreChangeNotifierNode* PassLibraryStoreChangeNotifierNode(GeneratedClasses.bn.__l2.LibraryStoreChangeNotifierNode* _Val)
+    internal unsafe static GeneratedClasses.LibraryStoreChangeNotifierNode* PassLibraryStoreChangeNotifierNode(GeneratedClasses.LibraryStoreChangeNotifierNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock026* BuildLibraryStoreChangeNotifierWrapper(LayoutBlock026* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bn.__l2.LibraryStoreChangeNotifierNode* _Val1, GeneratedClasses.ILibraryStoreChangeNotifier** h)
+    internal unsafe static LayoutBlock026* BuildLibraryStoreChangeNotifierWrapper(LayoutBlock026* b, _One_then_variadic_args_t __arg0, GeneratedClasses.LibraryStoreChangeNotifierNode* _Val1, GeneratedClasses.ILibraryStoreChangeNotifier** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.ai.__l2.AboutDialogControllerNode* PassAboutDialogControllerNode(GeneratedClasses.ai.__l2.AboutDialogControllerNode* _Val)
+    internal unsafe static GeneratedClasses.AboutDialogControllerNode* PassAboutDialogControllerNode(GeneratedClasses.AboutDialogControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock011* BuildAboutDialogControllerWrapper(LayoutBlock011* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ai.__l2.AboutDialogControllerNode* _Val1, GeneratedClasses.IAboutDialogController** h)
+    internal unsafe static LayoutBlock011* BuildAboutDialogControllerWrapper(LayoutBlock011* b, _One_then_variadic_args_t __arg0, GeneratedClasses.AboutDialogControllerNode* _Val1, GeneratedClasses.IAboutDialogController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.cg.__l2.SnagitProcessControllerNode* PassSnagitProcessControllerNode(GeneratedClasses.cg.__l2.SnagitProcessControllerNode* _Val)
+    internal unsafe static GeneratedClasses.SnagitProcessControllerNode* PassSnagitProcessControllerNode(GeneratedClasses.SnagitProcessControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock035* BuildSnagitProcessControllerWrapper(LayoutBlock035* b, _One_then_variadic_args_t __arg0, GeneratedClasses.cg.__l2.SnagitProcessControllerNode* _Val1, GeneratedClasses.ISnagitProcessController** h)
+    internal unsafe static LayoutBlock035* BuildSnagitProcessControllerWrapper(LayoutBlock035* b, _One_then_variadic_args_t __arg0, GeneratedClasses.SnagitProcessControllerNode* _Val1, GeneratedClasses.ISnagitProcessController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.ci.__l2.TimestampCollectorNode* PassTimestampCollectorNode(GeneratedClasses.ci.__l2.TimestampCollectorNode* _Val)
+    internal unsafe static GeneratedClasses.TimestampCollectorNode* PassTimestampCollectorNode(GeneratedClasses.TimestampCollectorNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock036* BuildTimestampCollectorWrapper(LayoutBlock036* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ci.__l2.TimestampCollectorNode* _Val1, GeneratedClasses.ITimestampCollector** h)
+    internal unsafe static LayoutBlock036* BuildTimestampCollectorWrapper(LayoutBlock036* b, _One_then_variadic_args_t __arg0, GeneratedClasses.TimestampCollectorNode* _Val1, GeneratedClasses.ITimestampCollector** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.cc.__l2.SharedAppConfigControllerNode* PassSharedAppConfigControllerNode(GeneratedClasses.cc.__l2.SharedAppConfigControllerNode* _Val)
+    internal unsafe static GeneratedClasses.SharedAppConfigControllerNode* PassSharedAppConfigControllerNode(GeneratedClasses.SharedAppConfigControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock033* BuildSharedAppConfigControllerWrapper(LayoutBlock033* b, _One_then_variadic_args_t __arg0, GeneratedClasses.cc.__l2.SharedAppConfigControllerNode* _Val1, GeneratedClasses.ISharedAppConfigController** h)
+    internal unsafe static LayoutBlock033* BuildSharedAppConfigControllerWrapper(LayoutBlock033* b, _One_then_variadic_args_t __arg0, GeneratedClasses.SharedAppConfigControllerNode* _Val1, GeneratedClasses.ISharedAppConfigController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.ak.__l2.AppUtilsControllerNode* PassAppUtilsControllerNode(GeneratedClasses.ak.__l2.AppUtilsControllerNode* _Val)
+    internal unsafe static GeneratedClasses.AppUtilsControllerNode* PassAppUtilsControllerNode(GeneratedClasses.AppUtilsControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock012* BuildAppUtilsControllerWrapper(LayoutBlock012* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ak.__l2.AppUtilsControllerNode* _Val1, GeneratedClasses.IAppUtilsController** h)
+    internal unsafe static LayoutBlock012* BuildAppUtilsControllerWrapper(LayoutBlock012* b, _One_then_variadic_args_t __arg0, GeneratedClasses.AppUtilsControllerNode* _Val1, GeneratedClasses.IAppUtilsController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bd.__l2.IpcNotifyControllerNode* PassIpcNotifyControllerNode(GeneratedClasses.bd.__l2.IpcNotifyControllerNode* _Val)
+    internal unsafe static GeneratedClasses.IpcNotifyControllerNode* PassIpcNotifyControllerNode(GeneratedClasses.IpcNotifyControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock021* BuildIpcNotifyControllerWrapper(LayoutBlock021* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bd.__l2.IpcNotifyControllerNode* _Val1, GeneratedClasses.IIPCNotifyController** h)
+    internal unsafe static LayoutBlock021* BuildIpcNotifyControllerWrapper(LayoutBlock021* b, _One_then_variadic_args_t __arg0, GeneratedClasses.IpcNotifyControllerNode* _Val1, GeneratedClasses.IIPCNotifyController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.ax.__l2.CrashInNativeControllerNode* PassCrashInNativeControllerNode(GeneratedClasses.ax.__l2.CrashInNativeControllerNode* _Val)
+    internal unsafe static GeneratedClasses.CrashInNativeControllerNode* PassCrashInNativeControllerNode(GeneratedClasses.CrashInNativeControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock018* BuildCrashInNativeControllerWrapper(LayoutBlock018* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ax.__l2.CrashInNativeControllerNode* _Val1, GeneratedClasses.ICrashInNativeController** h)
+    internal unsafe static LayoutBlock018* BuildCrashInNativeControllerWrapper(LayoutBlock018* b, _One_then_variadic_args_t __arg0, GeneratedClasses.CrashInNativeControllerNode* _Val1, GeneratedClasses.ICrashInNativeController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.av.__l2.CrashInInteropControllerNode* PassCrashInInteropControllerNode(GeneratedClasses.av.__l2.CrashInInteropControllerNode* _Val)
+    internal unsafe static GeneratedClasses.CrashInInteropControllerNode* PassCrashInInteropControllerNode(GeneratedClasses.CrashInInteropControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock017* BuildCrashInInteropControllerWrapper(LayoutBlock017* b, _One_then_variadic_args_t __arg0, GeneratedClasses.av.__l2.CrashInInteropControllerNode* _Val1, GeneratedClasses.ICrashInInteropController** h)
+    internal unsafe static LayoutBlock017* BuildCrashInInteropControllerWrapper(LayoutBlock017* b, _One_then_variadic_args_t __arg0, GeneratedClasses.CrashInInteropControllerNode* _Val1, GeneratedClasses.ICrashInInteropController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.at.__l2.CrashHandlerControllerNode* PassCrashHandlerControllerNode(GeneratedClasses.at.__l2.CrashHandlerControllerNode* _Val)
+    internal unsafe static GeneratedClasses.CrashHandlerControllerNode* PassCrashHandlerControllerNode(GeneratedClasses.CrashHandlerControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock016* BuildCrashHandlerControllerWrapper(LayoutBlock016* b, _One_then_variadic_args_t __arg0, GeneratedClasses.at.__l2.CrashHandlerControllerNode* _Val1, GeneratedClasses.ICrashHandlerController** h)
+    internal unsafe static LayoutBlock016* BuildCrashHandlerControllerWrapper(LayoutBlock016* b, _One_then_variadic_args_t __arg0, GeneratedClasses.CrashHandlerControllerNode* _Val1, GeneratedClasses.ICrashHandlerController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.ao.__l2.CaptureRestrictionNode* PassCaptureRestrictionNode(GeneratedClasses.ao.__l2.CaptureRestrictionNode* _Val)
+    internal unsafe static GeneratedClasses.CaptureRestrictionNode* PassCaptureRestrictionNode(GeneratedClasses.CaptureRestrictionNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock014* BuildCaptureRestrictionWrapper(LayoutBlock014* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ao.__l2.CaptureRestrictionNode* _Val1, GeneratedClasses.ICaptureRestriction** h)
+    internal unsafe static LayoutBlock014* BuildCaptureRestrictionWrapper(LayoutBlock014* b, _One_then_variadic_args_t __arg0, GeneratedClasses.CaptureRestrictionNode* _Val1, GeneratedClasses.ICaptureRestriction** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.aq.__l2.ComputerVisionNode* PassComputerVisionNode(GeneratedClasses.aq.__l2.ComputerVisionNode* _Val)
+    internal unsafe static GeneratedClasses.ComputerVisionNode* PassComputerVisionNode(GeneratedClasses.ComputerVisionNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock015* BuildComputerVisionWrapper(LayoutBlock015* b, _One_then_variadic_args_t __arg0, GeneratedClasses.aq.__l2.ComputerVisionNode* _Val1, GeneratedClasses.IComputerVision** h)
+    internal unsafe static LayoutBlock015* BuildComputerVisionWrapper(LayoutBlock015* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ComputerVisionNode* _Val1, GeneratedClasses.IComputerVision** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.az.__l2.FeatureSwitchControllerNode* PassFeatureSwitchControllerNode(GeneratedClasses.az.__l2.FeatureSwitchControllerNode* _Val)
+    internal unsafe static GeneratedClasses.FeatureSwitchControllerNode* PassFeatureSwitchControllerNode(GeneratedClasses.FeatureSwitchControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock019* BuildFeatureSwitchControllerWrapper(LayoutBlock019* b, _One_then_variadic_args_t __arg0, GeneratedClasses.az.__l2.FeatureSwitchControllerNode* _Val1, GeneratedClasses.IFeatureSwitchController** h)
+    internal unsafe static LayoutBlock019* BuildFeatureSwitchControllerWrapper(LayoutBlock019* b, _One_then_variadic_args_t __arg0, GeneratedClasses.FeatureSwitchControllerNode* _Val1, GeneratedClasses.IFeatureSwitchController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bb.__l2.FileTypesControllerNode* PassFileTypesControllerNode(GeneratedClasses.bb.__l2.FileTypesControllerNode* _Val)
+    internal unsafe static GeneratedClasses.FileTypesControllerNode* PassFileTypesControllerNode(GeneratedClasses.FileTypesControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock020* BuildFileTypesControllerWrapper(LayoutBlock020* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bb.__l2.FileTypesControllerNode* _Val1, GeneratedClasses.IFileTypesController** h)
+    internal unsafe static LayoutBlock020* BuildFileTypesControllerWrapper(LayoutBlock020* b, _One_then_variadic_args_t __arg0, GeneratedClasses.FileTypesControllerNode* _Val1, GeneratedClasses.IFileTypesController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bf.__l2.IdentityControllerNode* PassIdentityControllerNode(GeneratedClasses.bf.__l2.IdentityControllerNode* _Val)
+    internal unsafe static GeneratedClasses.IdentityControllerNode* PassIdentityControllerNode(GeneratedClasses.IdentityControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock022* BuildIdentityControllerWrapper(LayoutBlock022* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bf.__l2.IdentityControllerNode* _Val1, GeneratedClasses.IIdentityController** h)
+    internal unsafe static LayoutBlock022* BuildIdentityControllerWrapper(LayoutBlock022* b, _One_then_variadic_args_t __arg0, GeneratedClasses.IdentityControllerNode* _Val1, GeneratedClasses.IIdentityController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bp.__l2.LicensingWrapperControllerNode* PassLicensingWrapperControllerNode(GeneratedClasses.bp.__l2.LicensingWrapperControllerNode* _Val)
+    internal unsafe static GeneratedClasses.LicensingWrapperControllerNode* PassLicensingWrapperControllerNode(GeneratedClasses.LicensingWrapperControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock027* BuildLicensingWrapperControllerWrapper(LayoutBlock027* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bp.__l2.LicensingWrapperControllerNode* _Val1, GeneratedClasses.ILicensingWrapperController** h)
+    internal unsafe static LayoutBlock027* BuildLicensingWrapperControllerWrapper(LayoutBlock027* b, _One_then_variadic_args_t __arg0, GeneratedClasses.LicensingWrapperControllerNode* _Val1, GeneratedClasses.ILicensingWrapperController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bh.__l2.ImageControllerNode* PassImageControllerNode(GeneratedClasses.bh.__l2.ImageControllerNode* _Val)
+    internal unsafe static GeneratedClasses.ImageControllerNode* PassImageControllerNode(GeneratedClasses.ImageControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock023* BuildImageControllerWrapper(LayoutBlock023* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bh.__l2.ImageControllerNode* _Val1, GeneratedClasses.IImageController** h)
+    internal unsafe static LayoutBlock023* BuildImageControllerWrapper(LayoutBlock023* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ImageControllerNode* _Val1, GeneratedClasses.IImageController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.ca.__l2.RegistrationManagerNode* PassRegistrationManagerNode(GeneratedClasses.ca.__l2.RegistrationManagerNode* _Val)
+    internal unsafe static GeneratedClasses.RegistrationManagerNode* PassRegistrationManagerNode(GeneratedClasses.RegistrationManagerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock032* BuildRegistrationManagerWrapper(LayoutBlock032* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ca.__l2.RegistrationManagerNode* _Val1, GeneratedClasses.IRegistrationManager** h)
+    internal unsafe static LayoutBlock032* BuildRegistrationManagerWrapper(LayoutBlock032* b, _One_then_variadic_args_t __arg0, GeneratedClasses.RegistrationManagerNode* _Val1, GeneratedClasses.IRegistrationManager** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.ce.__l2.SignInContextControllerNode* PassSignInContextControllerNode(GeneratedClasses.ce.__l2.SignInContextControllerNode* _Val)
+    internal unsafe static GeneratedClasses.SignInContextControllerNode* PassSignInContextControllerNode(GeneratedClasses.SignInContextControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock034* BuildSignInContextControllerWrapper(LayoutBlock034* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ce.__l2.SignInContextControllerNode* _Val1, GeneratedClasses.ISignInContextController** h)
+    internal unsafe static LayoutBlock034* BuildSignInContextControllerWrapper(LayoutBlock034* b, _One_then_variadic_args_t __arg0, GeneratedClasses.SignInContextControllerNode* _Val1, GeneratedClasses.ISignInContextController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.am.__l2.BuiltInOutputHandlerNode* PassBuiltInOutputHandlerNode(GeneratedClasses.am.__l2.BuiltInOutputHandlerNode* _Val)
+    internal unsafe static GeneratedClasses.BuiltInOutputHandlerNode* PassBuiltInOutputHandlerNode(GeneratedClasses.BuiltInOutputHandlerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock013* BuildBuiltInOutputHandlerWrapper(LayoutBlock013* b, _One_then_variadic_args_t __arg0, GeneratedClasses.am.__l2.BuiltInOutputHandlerNode* _Val1, GeneratedClasses.IBuiltInOutputHandler** h)
+    internal unsafe static LayoutBlock013* BuildBuiltInOutputHandlerWrapper(LayoutBlock013* b, _One_then_variadic_args_t __arg0, GeneratedClasses.BuiltInOutputHandlerNode* _Val1, GeneratedClasses.IBuiltInOutputHandler** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bj.__l2.ImportControllerNode* PassImportControllerNode(GeneratedClasses.bj.__l2.ImportControllerNode* _Val)
+    internal unsafe static GeneratedClasses.ImportControllerNode* PassImportControllerNode(GeneratedClasses.ImportControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock024* BuildImportControllerWrapper(LayoutBlock024* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bj.__l2.ImportControllerNode* _Val1, GeneratedClasses.IImportController** h)
+    internal unsafe static LayoutBlock024* BuildImportControllerWrapper(LayoutBlock024* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ImportControllerNode* _Val1, GeneratedClasses.IImportController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.br.__l2.OutputControllerNode* PassOutputControllerNode(GeneratedClasses.br.__l2.OutputControllerNode* _Val)
+    internal unsafe static GeneratedClasses.OutputControllerNode* PassOutputControllerNode(GeneratedClasses.OutputControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock028* BuildOutputControllerWrapper(LayoutBlock028* b, _One_then_variadic_args_t __arg0, GeneratedClasses.br.__l2.OutputControllerNode* _Val1, GeneratedClasses.IOutputController** h)
+    internal unsafe static LayoutBlock028* BuildOutputControllerWrapper(LayoutBlock028* b, _One_then_variadic_args_t __arg0, GeneratedClasses.OutputControllerNode* _Val1, GeneratedClasses.IOutputController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bt.__l2.ProgramOutputManagerControllerNode* PassProgramOutputManagerControllerNode(GeneratedClasses.bt.__l2.ProgramOutputManagerControllerNode* _Val)
+    internal unsafe static GeneratedClasses.ProgramOutputManagerControllerNode* PassProgramOutputManagerControllerNode(GeneratedClasses.ProgramOutputManagerControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock029* BuildProgramOutputManagerControllerWrapper(LayoutBlock029* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bt.__l2.ProgramOutputManagerControllerNode* _Val1, GeneratedClasses.IProgramOutputManagerController** h)
+    internal unsafe static LayoutBlock029* BuildProgramOutputManagerControllerWrapper(LayoutBlock029* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ProgramOutputManagerControllerNode* _Val1, GeneratedClasses.IProgramOutputManagerController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bv.__l2.ProgressBarControllerNode* PassProgressBarControllerNode(GeneratedClasses.bv.__l2.ProgressBarControllerNode* _Val)
+    internal unsafe static GeneratedClasses.ProgressBarControllerNode* PassProgressBarControllerNode(GeneratedClasses.ProgressBarControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock030* BuildProgressBarControllerWrapper(LayoutBlock030* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bv.__l2.ProgressBarControllerNode* _Val1, GeneratedClasses.IProgressBarController** h)
+    internal unsafe static LayoutBlock030* BuildProgressBarControllerWrapper(LayoutBlock030* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ProgressBarControllerNode* _Val1, GeneratedClasses.IProgressBarController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.bx.__l2.RedirectNode* PassRedirectNode(GeneratedClasses.bx.__l2.RedirectNode* _Val)
+    internal unsafe static GeneratedClasses.RedirectNode* PassRedirectNode(GeneratedClasses.RedirectNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock031* BuildRedirectWrapper(LayoutBlock031* b, _One_then_variadic_args_t __arg0, GeneratedClasses.bx.__l2.RedirectNode* _Val1, GeneratedClasses.IRedirect** h)
+    internal unsafe static LayoutBlock031* BuildRedirectWrapper(LayoutBlock031* b, _One_then_variadic_args_t __arg0, GeneratedClasses.RedirectNode* _Val1, GeneratedClasses.IRedirect** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.ck.__l2.TrackerbirdControllerNode* PassTrackerbirdControllerNode(GeneratedClasses.ck.__l2.TrackerbirdControllerNode* _Val)
+    internal unsafe static GeneratedClasses.TrackerbirdControllerNode* PassTrackerbirdControllerNode(GeneratedClasses.TrackerbirdControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock037* BuildTrackerbirdControllerWrapper(LayoutBlock037* b, _One_then_variadic_args_t __arg0, GeneratedClasses.ck.__l2.TrackerbirdControllerNode* _Val1, GeneratedClasses.ITrackerbirdController** h)
+    internal unsafe static LayoutBlock037* BuildTrackerbirdControllerWrapper(LayoutBlock037* b, _One_then_variadic_args_t __arg0, GeneratedClasses.TrackerbirdControllerNode* _Val1, GeneratedClasses.ITrackerbirdController** h)
     {
         *(long*)b = *(long*)h;
         return b;
     }
 
-    internal unsafe static GeneratedClasses.cm.__l2.VideoFromImagesControllerNode* PassVideoFromImagesControllerNode(GeneratedClasses.cm.__l2.VideoFromImagesControllerNode* _Val)
+    internal unsafe static GeneratedClasses.VideoFromImagesControllerNode* PassVideoFromImagesControllerNode(GeneratedClasses.VideoFromImagesControllerNode* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static LayoutBlock038* BuildVideoFromImagesControllerWrapper(LayoutBlock038* b, _One_then_variadic_args_t __arg0, GeneratedClasses.cm.__l2.VideoFromImagesControllerNode* _Val1, GeneratedClasses.IVideoFromImagesController** h)
+    internal unsafe static LayoutBlock038* BuildVideoFromImagesControllerWrapper(LayoutBlock038* b, _One_then_variadic_args_t __arg0, GeneratedClasses.VideoFromImagesControllerNode* _Val1, GeneratedClasses.IVideoFromImagesController** h)
     {
         *(long*)b = *(long*)h;
         return b;
@@ -750,213 +750,213 @@ internal unsafe partial class Module1
         }
     }
 
-    internal unsafe static GeneratedClasses.bl.__l2.LibraryManagerListenerNode* CastToLibraryManagerListenerNode(LayoutBlock025* b)
+    internal unsafe static GeneratedClasses.LibraryManagerListenerNode* CastToLibraryManagerListenerNode(LayoutBlock025* b)
     {
-        return (GeneratedClasses.bl.__l2.LibraryManagerListenerNode*)b;
+        return (GeneratedClasses.LibraryManagerListenerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bl.__l2.LibraryManagerListenerNode* ViewAsLibraryManagerListenerNode(LayoutBlock025* b)
+    internal unsafe static GeneratedClasses.LibraryManagerListenerNode* ViewAsLibraryManagerListenerNode(LayoutBlock025* b)
     {
-        return (GeneratedClasses.bl.__l2.LibraryManagerListenerNode*)b;
+        return (GeneratedClasses.LibraryManagerListenerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bn.__l2.LibraryStoreChangeNotifierNode* CastToLibraryStoreChangeNotifierNode(LayoutBlock026* b)
+    internal unsafe static GeneratedClasses.LibraryStoreChangeNotifierNode* CastToLibraryStoreChangeNotifierNode(LayoutBlock026* b)
     {
-        return (GeneratedClasses.bn.__l2.LibraryStoreChangeNotifierNode*)b;
+        return (GeneratedClasses.LibraryStoreChangeNotifierNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bn.__l2.LibraryStoreChangeNotifierNode* ViewAsLibraryStoreChangeNotifierNode(LayoutBlock026* b)
+    internal unsafe static GeneratedClasses.LibraryStoreChangeNotifierNode* ViewAsLibraryStoreChangeNotifierNode(LayoutBlock026* b)
     {
-        return (GeneratedClasses.bn.__l2.LibraryStoreChangeNotifierNode*)b;
+        return (GeneratedClasses.LibraryStoreChangeNotifierNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ai.__l2.AboutDialogControllerNode* CastToAboutDialogControllerNode(LayoutBlock011* b)
+    internal unsafe static GeneratedClasses.AboutDialogControllerNode* CastToAboutDialogControllerNode(LayoutBlock011* b)
     {
-        return (GeneratedClasses.ai.__l2.AboutDialogControllerNode*)b;
+        return (GeneratedClasses.AboutDialogControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ai.__l2.AboutDialogControllerNode* ViewAsAboutDialogControllerNode(LayoutBlock011* b)
+    internal unsafe static GeneratedClasses.AboutDialogControllerNode* ViewAsAboutDialogControllerNode(LayoutBlock011* b)
     {
-        return (GeneratedClasses.ai.__l2.AboutDialogControllerNode*)b;
+        return (GeneratedClasses.AboutDialogControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.cg.__l2.SnagitProcessControllerNode* CastToSnagitProcessControllerNode(LayoutBlock035* b)
+    internal unsafe static GeneratedClasses.SnagitProcessControllerNode* CastToSnagitProcessControllerNode(LayoutBlock035* b)
     {
-        return (GeneratedClasses.cg.__l2.SnagitProcessControllerNode*)b;
+        return (GeneratedClasses.SnagitProcessControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.cg.__l2.SnagitProcessControllerNode* ViewAsSnagitProcessControllerNode(LayoutBlock035* b)
+    internal unsafe static GeneratedClasses.SnagitProcessControllerNode* ViewAsSnagitProcessControllerNode(LayoutBlock035* b)
     {
-        return (GeneratedClasses.cg.__l2.SnagitProcessControllerNode*)b;
+        return (GeneratedClasses.SnagitProcessControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ci.__l2.TimestampCollectorNode* CastToTimestampCollectorNode(LayoutBlock036* b)
+    internal unsafe static GeneratedClasses.TimestampCollectorNode* CastToTimestampCollectorNode(LayoutBlock036* b)
     {
-        return (GeneratedClasses.ci.__l2.TimestampCollectorNode*)b;
+        return (GeneratedClasses.TimestampCollectorNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ci.__l2.TimestampCollectorNode* ViewAsTimestampCollectorNode(LayoutBlock036* b)
+    internal unsafe static GeneratedClasses.TimestampCollectorNode* ViewAsTimestampCollectorNode(LayoutBlock036* b)
     {
-        return (GeneratedClasses.ci.__l2.TimestampCollectorNode*)b;
+        return (GeneratedClasses.TimestampCollectorNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.cc.__l2.SharedAppConfigControllerNode* CastToSharedAppConfigControllerNode(LayoutBlock033* b)
+    internal unsafe static GeneratedClasses.SharedAppConfigControllerNode* CastToSharedAppConfigControllerNode(LayoutBlock033* b)
     {
-        return (GeneratedClasses.cc.__l2.SharedAppConfigControllerNode*)b;
+        return (GeneratedClasses.SharedAppConfigControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.cc.__l2.SharedAppConfigControllerNode* ViewAsSharedAppConfigControllerNode(LayoutBlock033* b)
+    internal unsafe static GeneratedClasses.SharedAppConfigControllerNode* ViewAsSharedAppConfigControllerNode(LayoutBlock033* b)
     {
-        return (GeneratedClasses.cc.__l2.SharedAppConfigControllerNode*)b;
+        return (GeneratedClasses.SharedAppConfigControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ak.__l2.AppUtilsControllerNode* CastToAppUtilsControllerNode(LayoutBlock012* b)
+    internal unsafe static GeneratedClasses.AppUtilsControllerNode* CastToAppUtilsControllerNode(LayoutBlock012* b)
     {
-        return (GeneratedClasses.ak.__l2.AppUtilsControllerNode*)b;
+        return (GeneratedClasses.AppUtilsControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ak.__l2.AppUtilsControllerNode* ViewAsAppUtilsControllerNode(LayoutBlock012* b)
+    internal unsafe static GeneratedClasses.AppUtilsControllerNode* ViewAsAppUtilsControllerNode(LayoutBlock012* b)
     {
-        return (GeneratedClasses.ak.__l2.AppUtilsControllerNode*)b;
+        return (GeneratedClasses.AppUtilsControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bd.__l2.IpcNotifyControllerNode* CastToIpcNotifyControllerNode(LayoutBlock021* b)
+    internal unsafe static GeneratedClasses.IpcNotifyControllerNode* CastToIpcNotifyControllerNode(LayoutBlock021* b)
     {
-        return (GeneratedClasses.bd.__l2.IpcNotifyControllerNode*)b;
+        return (GeneratedClasses.IpcNotifyControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bd.__l2.IpcNotifyControllerNode* ViewAsIpcNotifyControllerNode(LayoutBlock021* b)
+    internal unsafe static GeneratedClasses.IpcNotifyControllerNode* ViewAsIpcNotifyControllerNode(LayoutBlock021* b)
     {
-        return (GeneratedClasses.bd.__l2.IpcNotifyControllerNode*)b;
+        return (GeneratedClasses.IpcNotifyControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ax.__l2.CrashInNativeControllerNode* CastToCrashInNativeControllerNode(LayoutBlock018* b)
+    internal unsafe static GeneratedClasses.CrashInNativeControllerNode* CastToCrashInNativeControllerNode(LayoutBlock018* b)
     {
-        return (GeneratedClasses.ax.__l2.CrashInNativeControllerNode*)b;
+        return (GeneratedClasses.CrashInNativeControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ax.__l2.CrashInNativeControllerNode* ViewAsCrashInNativeControllerNode(LayoutBlock018* b)
+    internal unsafe static GeneratedClasses.CrashInNativeControllerNode* ViewAsCrashInNativeControllerNode(LayoutBlock018* b)
     {
-        return (GeneratedClasses.ax.__l2.CrashInNativeControllerNode*)b;
+        return (GeneratedClasses.CrashInNativeControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.av.__l2.CrashInInteropControllerNode* CastToCrashInInteropControllerNode(LayoutBlock017* b)
+    internal unsafe static GeneratedClasses.CrashInInteropControllerNode* CastToCrashInInteropControllerNode(LayoutBlock017* b)
     {
-        return (GeneratedClasses.av.__l2.CrashInInteropControllerNode*)b;
+        return (GeneratedClasses.CrashInInteropControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.av.__l2.CrashInInteropControllerNode* ViewAsCrashInInteropControllerNode(LayoutBlock017* b)
+    internal unsafe static GeneratedClasses.CrashInInteropControllerNode* ViewAsCrashInInteropControllerNode(LayoutBlock017* b)
     {
-        return (GeneratedClasses.av.__l2.CrashInInteropControllerNode*)b;
+        return (GeneratedClasses.CrashInInteropControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.at.__l2.CrashHandlerControllerNode* CastToCrashHandlerControllerNode(LayoutBlock016* b)
+    internal unsafe static GeneratedClasses.CrashHandlerControllerNode* CastToCrashHandlerControllerNode(LayoutBlock016* b)
     {
-        return (GeneratedClasses.at.__l2.CrashHandlerControllerNode*)b;
+        return (GeneratedClasses.CrashHandlerControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.at.__l2.CrashHandlerControllerNode* ViewAsCrashHandlerControllerNode(LayoutBlock016* b)
+    internal unsafe static GeneratedClasses.CrashHandlerControllerNode* ViewAsCrashHandlerControllerNode(LayoutBlock016* b)
     {
-        return (GeneratedClasses.at.__l2.CrashHandlerControllerNode*)b;
+        return (GeneratedClasses.CrashHandlerControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ao.__l2.CaptureRestrictionNode* CastToCaptureRestrictionNode(LayoutBlock014* b)
+    internal unsafe static GeneratedClasses.CaptureRestrictionNode* CastToCaptureRestrictionNode(LayoutBlock014* b)
     {
-        return (GeneratedClasses.ao.__l2.CaptureRestrictionNode*)b;
+        return (GeneratedClasses.CaptureRestrictionNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ao.__l2.CaptureRestrictionNode* ViewAsCaptureRestrictionNode(LayoutBlock014* b)
+    internal unsafe static GeneratedClasses.CaptureRestrictionNode* ViewAsCaptureRestrictionNode(LayoutBlock014* b)
     {
-        return (GeneratedClasses.ao.__l2.CaptureRestrictionNode*)b;
+        return (GeneratedClasses.CaptureRestrictionNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.aq.__l2.ComputerVisionNode* CastToComputerVisionNode(LayoutBlock015* b)
+    internal unsafe static GeneratedClasses.ComputerVisionNode* CastToComputerVisionNode(LayoutBlock015* b)
     {
-        return (GeneratedClasses.aq.__l2.ComputerVisionNode*)b;
+        return (GeneratedClasses.ComputerVisionNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.aq.__l2.ComputerVisionNode* ViewAsComputerVisionNode(LayoutBlock015* b)
+    internal unsafe static GeneratedClasses.ComputerVisionNode* ViewAsComputerVisionNode(LayoutBlock015* b)
     {
-        return (GeneratedClasses.aq.__l2.ComputerVisionNode*)b;
+        return (GeneratedClasses.ComputerVisionNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.az.__l2.FeatureSwitchControllerNode* CastToFeatureSwitchControllerNode(LayoutBlock019* b)
+    internal unsafe static GeneratedClasses.FeatureSwitchControllerNode* CastToFeatureSwitchControllerNode(LayoutBlock019* b)
     {
-        return (GeneratedClasses.az.__l2.FeatureSwitchControllerNode*)b;
+        return (GeneratedClasses.FeatureSwitchControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.az.__l2.FeatureSwitchControllerNode* ViewAsFeatureSwitchControllerNode(LayoutBlock019* b)
+    internal unsafe static GeneratedClasses.FeatureSwitchControllerNode* ViewAsFeatureSwitchControllerNode(LayoutBlock019* b)
     {
-        return (GeneratedClasses.az.__l2.FeatureSwitchControllerNode*)b;
+        return (GeneratedClasses.FeatureSwitchControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bb.__l2.FileTypesControllerNode* CastToFileTypesControllerNode(LayoutBlock020* b)
+    internal unsafe static GeneratedClasses.FileTypesControllerNode* CastToFileTypesControllerNode(LayoutBlock020* b)
     {
-        return (GeneratedClasses.bb.__l2.FileTypesControllerNode*)b;
+        return (GeneratedClasses.FileTypesControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bb.__l2.FileTypesControllerNode* ViewAsFileTypesControllerNode(LayoutBlock020* b)
+    internal unsafe static GeneratedClasses.FileTypesControllerNode* ViewAsFileTypesControllerNode(LayoutBlock020* b)
     {
-        return (GeneratedClasses.bb.__l2.FileTypesControllerNode*)b;
+        return (GeneratedClasses.FileTypesControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bf.__l2.IdentityControllerNode* CastToIdentityControllerNode(LayoutBlock022* b)
+    internal unsafe static GeneratedClasses.IdentityControllerNode* CastToIdentityControllerNode(LayoutBlock022* b)
     {
-        return (GeneratedClasses.bf.__l2.IdentityControllerNode*)b;
+        return (GeneratedClasses.IdentityControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bf.__l2.IdentityControllerNode* ViewAsIdentityControllerNode(LayoutBlock022* b)
+    internal unsafe static GeneratedClasses.IdentityControllerNode* ViewAsIdentityControllerNode(LayoutBlock022* b)
     {
-        return (GeneratedClasses.bf.__l2.IdentityControllerNode*)b;
+        return (GeneratedClasses.IdentityControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bp.__l2.LicensingWrapperControllerNode* CastToLicensingWrapperControllerNode(LayoutBlock027* b)
+    internal unsafe static GeneratedClasses.LicensingWrapperControllerNode* CastToLicensingWrapperControllerNode(LayoutBlock027* b)
     {
-        return (GeneratedClasses.bp.__l2.LicensingWrapperControllerNode*)b;
+        return (GeneratedClasses.LicensingWrapperControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bp.__l2.LicensingWrapperControllerNode* ViewAsLicensingWrapperControllerNode(LayoutBlock027* b)
+    internal unsafe static GeneratedClasses.LicensingWrapperControllerNode* ViewAsLicensingWrapperControllerNode(LayoutBlock027* b)
     {
-        return (GeneratedClasses.bp.__l2.LicensingWrapperControllerNode*)b;
+        return (GeneratedClasses.LicensingWrapperControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bh.__l2.ImageControllerNode* CastToImageControllerNode(LayoutBlock023* b)
+    internal unsafe static GeneratedClasses.ImageControllerNode* CastToImageControllerNode(LayoutBlock023* b)
     {
-        return (GeneratedClasses.bh.__l2.ImageControllerNode*)b;
+        return (GeneratedClasses.ImageControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.bh.__l2.ImageControllerNode* ViewAsImageControllerNode(LayoutBlock023* b)
+    internal unsafe static GeneratedClasses.ImageControllerNode* ViewAsImageControllerNode(LayoutBlock023* b)
     {
-        return (GeneratedClasses.bh.__l2.ImageControllerNode*)b;
+        return (GeneratedClasses.ImageControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ca.__l2.RegistrationManagerNode* CastToRegistrationManagerNode(LayoutBlock032* b)
+    internal unsafe static GeneratedClasses.RegistrationManagerNode* CastToRegistrationManagerNode(LayoutBlock032* b)
     {
-        return (GeneratedClasses.ca.__l2.RegistrationManagerNode*)b;
+        return (GeneratedClasses.RegistrationManagerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ca.__l2.RegistrationManagerNode* ViewAsRegistrationManagerNode(LayoutBlock032* b)
+    internal unsafe static GeneratedClasses.RegistrationManagerNode* ViewAsRegistrationManagerNode(LayoutBlock032* b)
     {
-        return (GeneratedClasses.ca.__l2.RegistrationManagerNode*)b;
+        return (GeneratedClasses.RegistrationManagerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ce.__l2.SignInContextControllerNode* CastToSignInContextControllerNode(LayoutBlock034* b)
+    internal unsafe static GeneratedClasses.SignInContextControllerNode* CastToSignInContextControllerNode(LayoutBlock034* b)
     {
-        return (GeneratedClasses.ce.__l2.SignInContextControllerNode*)b;
+        return (GeneratedClasses.SignInContextControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.ce.__l2.SignInContextControllerNode* ViewAsSignInContextControllerNode(LayoutBlock034* b)
+    internal unsafe static GeneratedClasses.SignInContextControllerNode* ViewAsSignInContextControllerNode(LayoutBlock034* b)
     {
-        return (GeneratedClasses.ce.__l2.SignInContextControllerNode*)b;
+        return (GeneratedClasses.SignInContextControllerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.am.__l2.BuiltInOutputHandlerNode* CastToBuiltInOutputHandlerNode(LayoutBlock013* b)
+    internal unsafe static GeneratedClasses.BuiltInOutputHandlerNode* CastToBuiltInOutputHandlerNode(LayoutBlock013* b)
     {
-        return (GeneratedClasses.am.__l2.BuiltInOutputHandlerNode*)b;
+        return (GeneratedClasses.BuiltInOutputHandlerNode*)b;
     }
 
-    internal unsafe static GeneratedClasses.am.__l2.BuiltInOutputHandlerNode* ViewAsBuiltInOutputHandlerNode(LayoutBlock013* b)
+    internal unsafe static GeneratedClasses.BuiltInOutputHandlerNode* ViewAsBuiltInOutputHandlerNode(LayoutBlock013* b)
     {
-        return (GeneratedClasses.am.__l2.BuiltInOutputHandlerNode*)b;
+        return (GeneratedClasses.BuiltInOutputHandlerNode*)b;
     }
 }
